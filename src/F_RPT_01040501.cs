@@ -102,12 +102,10 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                         //保存
                         object count = DoAsync(new BaseAsyncMethod(SaveData));
                         this.chkDisplayDisabledData.Enabled = true;
-                        // SaveData returns 2 whenever the request does not throw. The close is
-                        // cancelled even after a successful save, so the form stays open with the
-                        // saved data.
+                        // SaveData returns 2 whenever the request does not throw; after a successful
+                        // save the form closes as the user chose.
                         if (Convert.ToInt32(count) > 0)
                         {
-                            e.Cancel = true;
                             MessageBox.Show(string.Format(Messages.MSG_CMN_I001, "单值名", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             this.btnSave.Enabled = false;
                             _dtSourse.AcceptChanges();
@@ -167,7 +165,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     this.dgvData.IsSetInputColumnsColor = true;
                     return;
                 }
-                if (this.ActiveControl != null && "btnClose".Equals(this.ActiveControl.Name))
+                if (this.ActiveControl != null && "btnCancel".Equals(this.ActiveControl.Name))
                 {
                     this.dgvData.CurrentRow.ErrorText = string.Empty;
                     return;
@@ -496,7 +494,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.ValueFlag,
             this.id});
             this.dgvData.ColumnTreeView = (TreeView[])null;
-            this.dgvData.ContextMenuVisible = ((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.SortRowInfoFlag | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.CopyPasteInfoFlag)));
+            this.dgvData.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvData.DynamicColumnName = "";
             this.dgvData.EnableHeadersVisualStyles = false;
             this.dgvData.Font = new Font("宋体", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));

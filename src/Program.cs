@@ -1,0 +1,55 @@
+using System;
+using System.Configuration;
+using System.Data;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.PRD.Client.DataModels;
+
+namespace Brisalin.LANLEVO.PRD.Client
+{
+    /// <summary>
+    /// 程序入口
+    /// </summary>
+    public static class Program
+    {
+        /// <summary>
+        /// 应用程序的主入口点
+        /// </summary>
+        [STAThread]
+        public static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            SignIn();
+            Application.Run(new MainForm());
+        }
+
+        /// <summary>
+        /// 替身登录：按设定（UserID, UserCode, UserName）登录用户。
+        /// 登录验证不在此重建；权限数据为空表，不限制任何功能。
+        /// </summary>
+        public static void SignIn()
+        {
+            int userID = Convert.ToInt32(ConfigurationManager.AppSettings["UserID"]);
+
+            DataTable userRightData = new DataTable("UserRightData");
+            userRightData.Columns.Add("FunctionCode", typeof(string));
+            DataTable functionData = new DataTable("FunctionData");
+            functionData.Columns.Add("FormName", typeof(string));
+            functionData.Columns.Add("ControlName", typeof(string));
+            functionData.Columns.Add("FunctionCode", typeof(string));
+
+            LogInUserInfo.CurrentUser = new LogInUserInfo
+            {
+                UserID = userID,
+                UserCode = ConfigurationManager.AppSettings["UserCode"],
+                UserName = ConfigurationManager.AppSettings["UserName"],
+                CurrentUserEntity = new UserEntity
+                {
+                    UserID = userID,
+                    UserRightData = userRightData,
+                    FunctionData = functionData
+                }
+            };
+        }
+    }
+}

@@ -1,0 +1,109 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.PRD.Basics.BaseControls;
+using Brisalin.LANLEVO.PRD.Basics.BaseResources;
+using Brisalin.LANLEVO.PRD.Client;
+using Xunit;
+
+namespace Brisalin.LANLEVO.PRD.Tests
+{
+    /// <summary>
+    /// 单值名
+    /// </summary>
+    public class F_RPT_01040501Tests : ScreenTests
+    {
+        private const string Title = "单值名";
+
+        private static string[] Names(Form dialog)
+        {
+            return Ui.Get<C_DataGridView>(dialog, "dgvData").Rows.Cast<DataGridViewRow>()
+                .Where(r => !r.IsNewRow).Select(r => r.Cells["name"].Value.ToString()).ToArray();
+        }
+
+        /// <summary>
+        /// 像用户一样编辑单元格，然后移到另一行确定
+        /// </summary>
+        private static void Edit(Form dialog, int id, string column, string text)
+        {
+            C_DataGridView grid = Ui.Get<C_DataGridView>(dialog, "dgvData");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow && Convert.ToInt32(r.Cells["id"].Value) == id);
+            grid.Focus();
+            grid.CurrentCell = row.Cells[column];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.CurrentCell = grid.Rows[row.Index == 0 ? 1 : 0].Cells["name"];
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void ListsTheNamedValuesAndShowsDisabledOnesWhenTicked()
+        {
+            Ui.OpenDialog(Main, Title, dialog =>
+            {
+                C_CheckBox displayDisabled = Ui.Get<C_CheckBox>(dialog, "chkDisplayDisabledData");
+                Assert.DoesNotContain("旧检验值", Names(dialog));
+
+                displayDisabled.Checked = true;
+                Assert.Contains("旧检验值", Names(dialog));
+                Assert.All(Ui.Get<C_DataGridView>(dialog, "dgvData").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow),
+                    r => Assert.Equal(r.Cells["name"].Value.ToString() != "旧检验值", r.Cells["ValueFlag"].Value));
+
+                displayDisabled.Checked = false;
+                Assert.DoesNotContain("旧检验值", Names(dialog));
+            });
+        }
+
+        [Fact]
+        public void SavedEditsAreShownOnReopen()
+        {
+            Ui.OpenDialog(Main, Title, dialog =>
+            {
+                Edit(dialog, 1, "name", "坯体干重");
+                Edit(dialog, 1, "displayno", "9");
+                Assert.True(Ui.Get<C_Button>(dialog, "btnSave").Enabled);
+
+                var messages = Ui.Answer(() => Ui.Click(dialog, "btnSave"));
+
+                Assert.Equal(new[] { string.Format(Messages.MSG_CMN_I001, "单值名", "保存") }, messages);
+            });
+
+            Ui.OpenDialog(Main, Title, dialog =>
+            {
+                DataGridViewRow row = Ui.Get<C_DataGridView>(dialog, "dgvData").Rows.Cast<DataGridViewRow>()
+                    .Single(r => !r.IsNewRow && Convert.ToInt32(r.Cells["id"].Value) == 1);
+                Assert.Equal("坯体干重", row.Cells["name"].Value);
+                Assert.Equal(9, Convert.ToInt32(row.Cells["displayno"].Value));
+            });
+        }
+
+        [Fact]
+        public void ClosingWithUnsavedEditsAsksAndSavesOnYes()
+        {
+            Ui.OpenDialog(Main, Title, dialog =>
+            {
+                Edit(dialog, 2, "name", "釉层厚度（毫米）");
+
+                var messages = Ui.Answer(() => Ui.Click(dialog, "btnCancel"), DialogResult.Yes);
+
+                Assert.Equal(Messages.MSG_CMN_Q001, messages.First());
+                Assert.False(dialog.Visible);
+            });
+
+            Ui.OpenDialog(Main, Title, dialog => Assert.Contains("釉层厚度（毫米）", Names(dialog)));
+        }
+
+        [Fact]
+        public void CloseButtonClosesWithoutAskingWhenNothingChanged()
+        {
+            Ui.OpenDialog(Main, Title, dialog =>
+            {
+                var messages = Ui.Answer(() => Ui.Click(dialog, "btnCancel"));
+
+                Assert.Empty(messages);
+                Assert.False(dialog.Visible);
+            });
+        }
+    }
+}

@@ -1,0 +1,172 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.ServiceModel;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.PRD.Client;
+using Brisalin.LANLEVO.PRD.ReportServer;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Brisalin.LANLEVO.PRD.Tests
+{
+    /// <summary>
+    /// 在测试进程中按设定的地址启动服务器替身，并以替身用户登录
+    /// </summary>
+    public class ScreenFixture : IDisposable
+    {
+        private readonly ServiceHost _host;
+
+        public ScreenFixture()
+        {
+            _host = ReportServerHost.Start();
+            Client.Program.SignIn();
+        }
+
+        public void Dispose()
+        {
+            _host.Close();
+        }
+    }
+
+    [CollectionDefinition("Screens")]
+    public class ScreenCollection : ICollectionFixture<ScreenFixture>
+    {
+    }
+
+    /// <summary>
+    /// 画面测试的基类：每个测试用新的主窗体，测试后关闭
+    /// </summary>
+    [Collection("Screens")]
+    public abstract class ScreenTests : IDisposable
+    {
+        protected readonly MainForm Main = new MainForm();
+
+        public void Dispose()
+        {
+            Main.Close();
+        }
+    }
+
+    /// <summary>
+    /// 画面操作：从主窗体的菜单打开画面，读写画面的控件，应答消息框
+    /// </summary>
+    public static class Ui
+    {
+        /// <summary>
+        /// 从主窗体的菜单按标题打开画面，返回打开的子窗体
+        /// </summary>
+        public static Form Open(MainForm main, string title)
+        {
+            if (!main.Visible)
+            {
+                main.Show();
+            }
+            Menu(main, title).PerformClick();
+            Application.DoEvents();
+            return main.MdiChildren.Single(f => f.Text == title && f.Visible);
+        }
+
+        /// <summary>
+        /// 主窗体中标题为 title 的菜单项目
+        /// </summary>
+        public static ToolStripMenuItem Menu(MainForm main, string title)
+        {
+            return main.ReportMenu.DropDownItems.Cast<ToolStripMenuItem>().Single(i => i.Text == title);
+        }
+
+        /// <summary>
+        /// 从菜单模态打开对话框，对话框显示后执行 steps，之后关闭对话框
+        /// </summary>
+        public static void OpenDialog(MainForm main, string title, Action<Form> steps)
+        {
+            if (!main.Visible)
+            {
+                main.Show();
+            }
+            ToolStripMenuItem menu = Menu(main, title);
+            Form dialog = (Form)((Type)menu.Tag).GetProperty("Instance").GetValue(null);
+            Exception error = null;
+            EventHandler shown = null;
+            shown = (s, e) =>
+            {
+                dialog.Shown -= shown;
+                dialog.BeginInvoke(new Action(() =>
+                {
+                    try
+                    {
+                        steps(dialog);
+                    }
+                    catch (Exception ex)
+                    {
+                        error = ex;
+                    }
+                    if (dialog.Visible)
+                    {
+                        Answer(dialog.Close, DialogResult.No);
+                    }
+                }));
+            };
+            dialog.Shown += shown;
+            menu.PerformClick();
+            if (error != null)
+            {
+                throw new Exception("对话框中的步骤失败", error);
+            }
+        }
+
+        /// <summary>
+        /// 执行 action，期间出现的消息框以 answer 应答；返回各消息框的消息
+        /// </summary>
+        public static List<string> Answer(Action action, DialogResult answer = DialogResult.OK)
+        {
+            List<string> messages = new List<string>();
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                    box.DialogResult = answer;
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return messages;
+        }
+
+        /// <summary>
+        /// 画面的控件（私有字段）
+        /// </summary>
+        public static T Get<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>
+        /// 单击画面的按钮或工具栏按钮
+        /// </summary>
+        public static void Click(Form form, string name)
+        {
+            object control = form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            if (control is ToolStripButton item)
+            {
+                item.PerformClick();
+            }
+            else
+            {
+                ((Button)control).PerformClick();
+            }
+            Application.DoEvents();
+        }
+    }
+}
