@@ -17,6 +17,9 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
         {
             ServiceHost host = new ServiceHost(typeof(ReportService));
             host.AddServiceEndpoint(typeof(IReportModuleService), ServiceChannel.CreateBinding(), ServiceChannel.GetAddress(ReportModuleProxy.ServiceName));
+            host.AddServiceEndpoint(typeof(ISystemModuleService), ServiceChannel.CreateBinding(), ServiceChannel.GetAddress(SystemModuleProxy.ServiceName));
+            host.AddServiceEndpoint(typeof(IPCModuleService), ServiceChannel.CreateBinding(), ServiceChannel.GetAddress(PCModuleProxy.ServiceName));
+            host.AddServiceEndpoint(typeof(IPMModuleService), ServiceChannel.CreateBinding(), ServiceChannel.GetAddress(PMModuleProxyNew.ServiceName));
             host.Open();
             return host;
         }

@@ -1,5 +1,7 @@
 // 报表服务器的替身（stand-in）：真正的报表服务器无法得到，此程序只为让客户端运行。
+using System.Data;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
+using Brisalin.LANLEVO.PRD.WCF.DataModels.PMModule;
 using Brisalin.LANLEVO.PRD.WCF.Proxys;
 
 namespace Brisalin.LANLEVO.PRD.ReportServer
@@ -7,8 +9,102 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
     /// <summary>
     /// 各服务契约的实现：每个操作按其名（请求则按请求名）从数据文件应答
     /// </summary>
-    public class ReportService : IReportModuleService
+    public class ReportService : IReportModuleService, ISystemModuleService, IPCModuleService, IPMModuleService
     {
+        #region 报表服务
+
         public ServiceResultEntity DoRequest(ClientRequestEntity request) => DataStore.Request(request);
+
+        public ServiceResultEntity GetRPT010101SData(RPT010101_SE se) => Result(nameof(GetRPT010101SData), se);
+        public ServiceResultEntity GetRPT010102SData(RPT010102_SE se) => Result(nameof(GetRPT010102SData), se);
+        public ServiceResultEntity GetRPT010103SData(RPT010103_SE se) => Result(nameof(GetRPT010103SData), se);
+        public ServiceResultEntity GetRPT010104SData(GroutingLineEntity se) => Result(nameof(GetRPT010104SData), se);
+        public ServiceResultEntity GetRPT010105SData(RPT010105_SE se) => Result(nameof(GetRPT010105SData), se);
+        public ServiceResultEntity GetRPT010106SData(RPT010106_SE se) => Result(nameof(GetRPT010106SData), se);
+        public ServiceResultEntity GetRPT010201SData(RPT010201_SE se) => Result(nameof(GetRPT010201SData), se);
+        public ServiceResultEntity GetRPT010301SData(RPT010301_SE se) => Result(nameof(GetRPT010301SData), se);
+        public ServiceResultEntity GetRPT010302SData(RPT010302_SE se) => Result(nameof(GetRPT010302SData), se);
+        public ServiceResultEntity GetRPT010401SData(RPT010401_SE se) => Result(nameof(GetRPT010401SData), se);
+        public ServiceResultEntity GetRPT010402SData(RPT010402_SE se) => Result(nameof(GetRPT010402SData), se);
+        public ServiceResultEntity GetRPT010403SData(RPT010403_SE se) => Result(nameof(GetRPT010403SData), se);
+        public ServiceResultEntity GetRPT020101SData(RPT020101_SE se) => Result(nameof(GetRPT020101SData), se);
+        public ServiceResultEntity GetRPT030101SData(RPT030101_SE se) => Result(nameof(GetRPT030101SData), se);
+        public ServiceResultEntity GetRPT030101IData(RPT030101_SE se) => Result(nameof(GetRPT030101IData), se);
+        public ServiceResultEntity GetRPT030102SData(RPT030102_SE se) => Result(nameof(GetRPT030102SData), se);
+        public ServiceResultEntity GetRPT030102IData(RPT030102_SE se) => Result(nameof(GetRPT030102IData), se);
+        public ServiceResultEntity GetRPT030103SData(RPT030103_SE se) => Result(nameof(GetRPT030103SData), se);
+        public ServiceResultEntity GetRPT030103IData(RPT030103_SE se) => Result(nameof(GetRPT030103IData), se);
+        public ServiceResultEntity GetRPT030104SData(RPT030104_SE se) => Result(nameof(GetRPT030104SData), se);
+        public ServiceResultEntity GetRPT030104IData(RPT030104_SE se) => Result(nameof(GetRPT030104IData), se);
+        public ServiceResultEntity GetRPT030104UData(RPT030104_SE se) => Result(nameof(GetRPT030104UData), se);
+        public ServiceResultEntity GetRPT030105Data(RPT030105_SE se) => Result(nameof(GetRPT030105Data), se);
+        public ServiceResultEntity GetRPT030105IData(RPT030105_SE se) => Result(nameof(GetRPT030105IData), se);
+        public ServiceResultEntity GetRPT030107SData(RPT030107_SE se) => Result(nameof(GetRPT030107SData), se);
+        public ServiceResultEntity GetRPT030107IData(RPT030107_SE se) => Result(nameof(GetRPT030107IData), se);
+        public ServiceResultEntity GetRPT030108SData(RPT030108_SE se) => Result(nameof(GetRPT030108SData), se);
+        public ServiceResultEntity GetRPT030109SData(RPT030109_SE se) => Result(nameof(GetRPT030109SData), se);
+        public ServiceResultEntity GetRPT030109IData(RPT030109_SE se) => Result(nameof(GetRPT030109IData), se);
+        public ServiceResultEntity GetRPT030110Data(SemiCheckEntity se) => Result(nameof(GetRPT030110Data), se);
+        public ServiceResultEntity GetRPT030111IData() => Result(nameof(GetRPT030111IData));
+        public ServiceResultEntity GetRPT030111SData(RPT030111_SE se) => Result(nameof(GetRPT030111SData), se);
+        public ServiceResultEntity GetRPT040101SData(RPT040101_SE se) => Result(nameof(GetRPT040101SData), se);
+        public ServiceResultEntity GetRPT040102SData(RPT040102_SE se) => Result(nameof(GetRPT040102SData), se);
+        public ServiceResultEntity GetRPT040103SData(RPT040103_SE se) => Result(nameof(GetRPT040103SData), se);
+        public ServiceResultEntity GetRPT040104SData(RPT040104_SE se) => Result(nameof(GetRPT040104SData), se);
+        public ServiceResultEntity GetRPT040105SData(RPT040105_SE se) => Result(nameof(GetRPT040105SData), se);
+        public ServiceResultEntity GetRPT040106SData(RPT040106_SE se) => Result(nameof(GetRPT040106SData), se);
+        public ServiceResultEntity GetRPT040107SData(RPT040107_SE se) => Result(nameof(GetRPT040107SData), se);
+        public ServiceResultEntity GetRPT040109SData(RPT040109_SE se) => Result(nameof(GetRPT040109SData), se);
+        public ServiceResultEntity GetRPT040110SData(RPT040110_SE se) => Result(nameof(GetRPT040110SData), se);
+        public ServiceResultEntity GetRPT080101SData(RPT010201_SE se) => Result(nameof(GetRPT080101SData), se);
+        public ServiceResultEntity GetRPT080103SData(RPT080103_SE se) => Result(nameof(GetRPT080103SData), se);
+        public ServiceResultEntity GetRPT080104SData(RPT080103_SE se) => Result(nameof(GetRPT080104SData), se);
+        public DataTable GetProductionData(SearchProductionDataEntity se) => FirstTable(nameof(GetProductionData), se);
+        public ServiceResultEntity GetRPT080106IData(CelsiusRecordEntity se) => Result(nameof(GetRPT080106IData), se);
+        public ServiceResultEntity GetRPT080107IData(SemiCheckEntity se) => Result(nameof(GetRPT080107IData), se);
+        public ServiceResultEntity GetRPT080108IData(SemiCheckEntity se) => Result(nameof(GetRPT080108IData), se);
+        public ServiceResultEntity GetRptDictionaryData(int searchType, string dictionaryType) => Result(nameof(GetRptDictionaryData), searchType, dictionaryType);
+        public ServiceResultEntity GetRptProcedureModule() => Result(nameof(GetRptProcedureModule));
+        public ServiceResultEntity GetRptSourceProcedureModule(int? rptProcedureID) => Result(nameof(GetRptSourceProcedureModule), rptProcedureID);
+        public ServiceResultEntity GetKilnData(byte valueFlag) => Result(nameof(GetKilnData), valueFlag);
+        public ServiceResultEntity GetAllKilnCarInfo() => Result(nameof(GetAllKilnCarInfo));
+        public ServiceResultEntity GetRptProductionLineProcedures(int? productionLineID) => Result(nameof(GetRptProductionLineProcedures), productionLineID);
+
+        #endregion
+
+        #region 系统服务
+
+        public DataSet GetUserPurview(int purviewType, int userID) => Table(nameof(GetUserPurview), purviewType, userID);
+        public DataSet GetProdureList(SearchProductionLineEntity se) => Table(nameof(GetProdureList), se);
+        public DataSet GetSemiCheckType() => Table(nameof(GetSemiCheckType));
+
+        #endregion
+
+        #region 生产配置服务
+
+        public DataSet SearchProductionLine(ProductionLineEntity line) => Table(nameof(SearchProductionLine), line);
+
+        #endregion
+
+        #region 生产管理服务
+
+        public ServiceResultEntity GetFPM0102IData(int searchType) => Result(nameof(GetFPM0102IData), searchType);
+
+        #endregion
+
+        /// <summary>
+        /// 查询结果（ServiceResultEntity）：条件为操作的参数
+        /// </summary>
+        private static ServiceResultEntity Result(string operation, params object[] args) => DataStore.Result(operation, DataStore.Conditions(typeof(ReportService).GetMethod(operation), args));
+
+        /// <summary>
+        /// 查询结果（DataSet）：条件为操作的参数
+        /// </summary>
+        private static DataSet Table(string operation, params object[] args) => DataStore.Query(operation, DataStore.Conditions(typeof(ReportService).GetMethod(operation), args));
+
+        /// <summary>
+        /// 查询结果（DataTable）：数据的第一个表
+        /// </summary>
+        private static DataTable FirstTable(string operation, params object[] args) => Table(operation, args).Tables[0].Copy();
     }
 }

@@ -16,5 +16,26 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
             /// <summary>失败</summary>
             Fail
         }
+
+        /// <summary>
+        /// 有效标识
+        /// </summary>
+        public enum ValueFlag
+        {
+            /// <summary>无效</summary>
+            Invalid = 0,
+
+            /// <summary>有效</summary>
+            Valid = 1
+        }
+
+        /// <summary>
+        /// 登录时缓存的系统数据表
+        /// </summary>
+        public enum SysCacheTable
+        {
+            /// <summary>工序模型种类</summary>
+            ProcesModelType
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 
@@ -8,13 +9,6 @@ namespace Brisalin.LANLEVO.PRD.Basics.DockPanel
     /// </summary>
     /// <returns>处理结果</returns>
     public delegate object AsyncMethod();
-
-    /// <summary>
-    /// 异步调用的方法（指定返回值类型）
-    /// </summary>
-    /// <typeparam name="T">返回值类型</typeparam>
-    /// <returns>处理结果</returns>
-    public delegate T DKAsyncMethod<T>();
 
     /// <summary>
     /// 停靠画面基类
@@ -37,7 +31,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.DockPanel
         /// <typeparam name="T">返回值类型</typeparam>
         /// <param name="method">调用的方法</param>
         /// <returns>方法的返回值</returns>
-        public T DoAsync<T>(DKAsyncMethod<T> method)
+        public T DoAsync<T>(Func<T> method)
         {
             return (T)FormBase.RunAsync(() => method());
         }

@@ -25,6 +25,9 @@ namespace Brisalin.LANLEVO.PRD.WCF.DataModels
         /// <summary>请求条件</summary>
         public Dictionary<string, object> Properties { get; set; }
 
+        /// <summary>请求条件（JSON）</summary>
+        public string Request { get; set; }
+
         /// <summary>提交的数据</summary>
         public DataSet Data { get; set; }
     }

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace Brisalin.WinForm.Controls
+{
+    /// <summary>
+    /// 下拉框
+    /// </summary>
+    public class CmbComboBox : ComboBox
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace Brisalin.WinForm.Controls
+{
+    /// <summary>
+    /// 标签
+    /// </summary>
+    public class LblLabel : Label
+    {
+    }
+}
