@@ -13,8 +13,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
     /// <summary>
     /// 画面所依靠的共通规则：异步调用和画面权限
     /// </summary>
-    [Collection("Screens")]
-    public class FrameTests
+    public class FrameTests : ScreenTests
     {
         [Fact]
         public void DoAsyncRunsOffTheUiThreadAndReturnsTheResult()
@@ -50,10 +49,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
             user.FunctionData.Rows.Add("F_RPT_010404", "btnSearch", "RPT010404_SEARCH");
             user.FunctionData.Rows.Add("F_RPT_010404", "tsbtnAdaptive", "RPT010404_ADAPTIVE");
             user.UserRightData.Rows.Add("RPT010404_ADAPTIVE");
-            MainForm main = new MainForm();
             try
             {
-                Form screen = Ui.Open(main, "在产品备份表");
+                Form screen = Ui.Open(Main, "在产品备份表");
 
                 Assert.False(Ui.Get<C_Button>(screen, "btnSearch").Enabled);
                 Assert.True(Ui.Get<ToolStripButton>(screen, "tsbtnAdaptive").Enabled);
@@ -61,7 +59,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
             }
             finally
             {
-                main.Close();
                 user.FunctionData.Clear();
                 user.UserRightData.Clear();
             }

@@ -13,7 +13,7 @@ using Xunit;
 namespace Brisalin.LANLEVO.PRD.Tests
 {
     /// <summary>
-    /// 在测试进程中按设定的地址启动服务器替身，并以替身用户登录
+    /// 在测试进程中按设定的地址启动服务器替身，以替身用户登录，打开主窗体
     /// </summary>
     public class ScreenFixture : IDisposable
     {
@@ -23,10 +23,17 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             _host = ReportServerHost.Start();
             Client.Program.SignIn();
+            Main = new MainForm();
         }
+
+        /// <summary>
+        /// 主窗体
+        /// </summary>
+        public static MainForm Main { get; private set; }
 
         public void Dispose()
         {
+            Main.Close();
             _host.Close();
         }
     }
@@ -37,16 +44,22 @@ namespace Brisalin.LANLEVO.PRD.Tests
     }
 
     /// <summary>
-    /// 画面测试的基类：每个测试用新的主窗体，测试后关闭
+    /// 画面测试的基类：测试后关闭主窗体中打开的画面
     /// </summary>
     [Collection("Screens")]
     public abstract class ScreenTests : IDisposable
     {
-        protected readonly MainForm Main = new MainForm();
+        protected MainForm Main
+        {
+            get { return ScreenFixture.Main; }
+        }
 
         public void Dispose()
         {
-            Main.Close();
+            foreach (Form screen in Main.MdiChildren)
+            {
+                Ui.Answer(screen.Close, DialogResult.No);
+            }
         }
     }
 
@@ -114,6 +127,43 @@ namespace Brisalin.LANLEVO.PRD.Tests
             if (error != null)
             {
                 throw new Exception("对话框中的步骤失败", error);
+            }
+        }
+
+        /// <summary>
+        /// 执行 open，期间打开 T 类型的模态画面时对其执行 steps；steps 没有关闭它时取消关闭
+        /// </summary>
+        public static void Modal<T>(Action open, Action<T> steps) where T : Form
+        {
+            Exception error = null;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null)
+                {
+                    return;
+                }
+                timer.Stop();
+                try
+                {
+                    steps(dialog);
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+                if (dialog.DialogResult == DialogResult.None)
+                {
+                    dialog.DialogResult = DialogResult.Cancel;
+                }
+            };
+            timer.Start();
+            open();
+            timer.Dispose();
+            if (error != null)
+            {
+                throw new Exception("模态画面中的步骤失败", error);
             }
         }
 

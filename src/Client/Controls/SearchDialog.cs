@@ -106,6 +106,10 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
             get
             {
                 _grid.EndEdit();
+                foreach (DataRowView row in _table.DefaultView)
+                {
+                    row.EndEdit();
+                }
                 if (_multiple)
                 {
                     return _table.Rows.Cast<DataRow>().Where(r => true.Equals(r[CheckColumn]));
