@@ -167,7 +167,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
 
                     // Each inspection item becomes a parent header node, and its result columns
                     // are added beneath it. The node keys must equal the grid column names.
-                    TreeNode nNode = dgvSemiTestDetail.ColumnTreeViewNode.Nodes.Add(GetColid, viewcolumnname);
+                    TreeNode nNode = dgvSemiTestDetail.ColumnTreeView[0].Nodes.Add(GetColid, viewcolumnname);
                     for (int j = 0; j < serviceResultCheckResult.Data.Tables[0].Rows.Count; j++)
                     {
                         bindName = GetColid + serviceResultCheckResult.Data.Tables[0].Rows[j]["DICTIONARYID"].ToString();
@@ -705,7 +705,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Remarks});
             this.dgvSemiTestDetail.ColumnTreeView = new System.Windows.Forms.TreeView[] {
         this.treeView1};
-            this.dgvSemiTestDetail.ContextMenuVisible =((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.ResetSort | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.SearchOrSort)));
+            this.dgvSemiTestDetail.ContextMenuVisible =Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvSemiTestDetail.DynamicColumnName = "";
             this.dgvSemiTestDetail.EnableHeadersVisualStyles = false;
             this.dgvSemiTestDetail.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -846,13 +846,13 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             treeNode3.Text = "规格";
             treeNode4.Name = "GoodsModel";
             treeNode4.Text = "型号";
-            treeNode5.Name = "GroutingUserCode";
+            treeNode5.Name = "GroutingUserId";
             treeNode5.Text = "成型工号";
-            treeNode6.Name = "TestUserCode";
+            treeNode6.Name = "TestUserId";
             treeNode6.Text = "检验工号";
             treeNode7.Name = "SemiTestType";
             treeNode7.Text = "半检类别";
-            treeNode8.Name = "SemiTestDate";
+            treeNode8.Name = "Testdate";
             treeNode8.Text = "检验日期";
             treeNode9.Name = "TestNum";
             treeNode9.Text = "检验数";

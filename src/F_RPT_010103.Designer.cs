@@ -129,7 +129,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.GROUTINGCOUNT,
             this.check1});
             this.dgvRptGroutingDaily.ColumnTreeView = null;
-            this.dgvRptGroutingDaily.ContextMenuVisible = ((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.ntb筛选 | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.ntb组合设定)));
+            this.dgvRptGroutingDaily.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvRptGroutingDaily.DynamicColumnName = "";
             this.dgvRptGroutingDaily.EnableHeadersVisualStyles = false;
             this.dgvRptGroutingDaily.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));

@@ -117,7 +117,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 }));
 
                 //异常
-                if (result.Status == ServiceResult.FALSE)
+                if (result.Status == Constant.ServiceResultStatus.Fail)
                 {
                     //弹出提示框
                     MessageBox.Show(Messages.MSG_CMN_I002, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -305,7 +305,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.leftcount,
             this.leftmaxcount});
             this.dgvRptProcedure.ColumnTreeView = new System.Windows.Forms.TreeView[0];
-            this.dgvRptProcedure.ContextMenuVisible = ((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.EXPORT | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.COPY)));
+            this.dgvRptProcedure.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvRptProcedure.DynamicColumnName = "";
             this.dgvRptProcedure.EnableHeadersVisualStyles = false;
             this.dgvRptProcedure.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
