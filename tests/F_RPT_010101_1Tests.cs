@@ -80,18 +80,20 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
-        public void ClearConditionRestoresTodayAndTheFlags()
+        public void ClearConditionRestoresTodayTheReasonAndTheFlags()
         {
             Form screen = OpenNovember();
             Ui.Get<ScbGoods>(screen, "scbGoods").SearchedPKMember = 1;
             Tick(Ui.Get<C_StatusCheckBox>(screen, "chkScrapFlag"), true, false);
             Ui.Get<C_CheckBox>(screen, "chkGroutingDateStart").Checked = false;
+            Ui.Get<C_ComboBox>(screen, "dropNotGroutingRreason").SelectedIndex = 1;
 
             Ui.Click(screen, "btnClearCondition");
 
             Assert.True(Ui.Get<C_CheckBox>(screen, "chkGroutingDateStart").Checked);
             Assert.Equal(DateTime.Today, Ui.Get<C_DateTimePicker>(screen, "dtpGroutingDateStart").Value);
             Assert.Equal("", Ui.Get<ScbGoods>(screen, "scbGoods").CheckedPKMember);
+            Assert.Equal("", Ui.Get<C_ComboBox>(screen, "dropNotGroutingRreason").Text.Trim());
             Assert.Equal(new object[] { "1", "0" }, Ui.Get<C_StatusCheckBox>(screen, "chkScrapFlag").SelectedValues);
             Assert.Empty(Ui.Get<C_StatusCheckBox>(screen, "chkDeliverFlag").SelectedValues);
         }
