@@ -3,6 +3,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+export FONTCONFIG_FILE="$PWD/fonts.conf"
 
 dotnet build LANLEVO.sln -nologo -v q
 
