@@ -102,10 +102,10 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     if (sre != null && sre.Data != null && sre.Data.Tables.Count > 0 && sre.Data.Tables[0].Rows.Count > 0)
                     {
 
-                        // Table columns before index 8 are left to the fixed designer columns.
-                        // Each column from index 8 on gets a run-time column named "D" plus its
-                        // index, so an 11-column table adds D8, D9 and D10.
-                        for (int i = 8; i < sre.Data.Tables[0].Columns.Count; i++)
+                        // Table columns before index 7 are left to the seven fixed designer columns.
+                        // Each column from index 7 on gets a run-time column named "D" plus its
+                        // index, so a 10-column table adds D7, D8 and D9.
+                        for (int i = 7; i < sre.Data.Tables[0].Columns.Count; i++)
                         {
                             var col = sre.Data.Tables[0].Columns[i];
                             DataGridViewTextBoxColumn textColumn = new DataGridViewTextBoxColumn();

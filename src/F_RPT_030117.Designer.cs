@@ -301,7 +301,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.UndoTime,
             this.UndoUserCode});
             this.dgvUndoDetail.ColumnTreeView = null;
-            this.dgvUndoDetail.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.ColumnHeader | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.RowHeader;
+            this.dgvUndoDetail.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvUndoDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvUndoDetail.DynamicColumnName = "";
             this.dgvUndoDetail.EnableHeadersVisualStyles = false;
@@ -491,7 +491,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.GoodsModel,
             this.GoodsCount});
             this.dgvUndoTotal.ColumnTreeView = null;
-            this.dgvUndoTotal.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.ColumnHeader | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.RowHeader;
+            this.dgvUndoTotal.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvUndoTotal.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvUndoTotal.DynamicColumnName = "";
             this.dgvUndoTotal.EnableHeadersVisualStyles = false;

@@ -294,7 +294,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 ServiceResultEntity sre = (ServiceResultEntity)this.DoAsync(() => ReportModuleProxy.Service.DoRequest(cre));
                 // On failure a warning is shown and null is returned, which leaves the bound grid
                 // empty.
-                if (sre.Status == EnumServiceDoResult.Failing)
+                if (sre.Status == Constant.ServiceResultStatus.Fail)
                 {
                     MessageBox.Show(Messages.MSG_CMN_I002, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;
@@ -321,7 +321,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 cre.Name = "GetSearchDetailData";
                 cre.Request = JsonHelper.ToJson(this._orderEntityBySearch);
                 ServiceResultEntity sre = (ServiceResultEntity)this.DoAsync(() => ReportModuleProxy.Service.DoRequest(cre));
-                if (sre.Status == EnumServiceDoResult.Failing)
+                if (sre.Status == Constant.ServiceResultStatus.Fail)
                 {
                     MessageBox.Show(Messages.MSG_CMN_I002, tapUndoDetail.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;
@@ -349,7 +349,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 cre.Name = "GetSearchDetailData";
                 cre.Request = JsonHelper.ToJson(this._orderEntityByDouble);
                 ServiceResultEntity sre = (ServiceResultEntity)this.DoAsync(() => ReportModuleProxy.Service.DoRequest(cre));
-                if (sre.Status == EnumServiceDoResult.Failing)
+                if (sre.Status == Constant.ServiceResultStatus.Fail)
                 {
                     MessageBox.Show(Messages.MSG_CMN_I002, tapUndoDetail.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;

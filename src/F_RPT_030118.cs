@@ -90,7 +90,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule {
                 cre.Properties["DateBegin"] = new DateTime(nowYear - 1, 12, 1);
                 cre.Properties["DateEnd"] = new DateTime(nowYear, 12, 1);
                 
-                ServiceResultEntity tempResult = base.DoAsync<ServiceResultEntity>(new DKAsyncMethod<ServiceResultEntity>(() => {
+                ServiceResultEntity tempResult = base.DoAsync<ServiceResultEntity>(new Func<ServiceResultEntity>(() => {
                     return ReportModuleProxy.Service.DoRequest(cre);
                 }));
                 // On any other status the grid is left empty and nothing is reported to the user.

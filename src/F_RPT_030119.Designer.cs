@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics;
+using BaseControls = Brisalin.LANLEVO.PRD.Basics.BaseControls;
+using BaseResources = Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
 
 namespace Brisalin.LANLEVO.PRD.Client.ReportModule
@@ -82,10 +84,10 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         private void tsbtnClearCondition_Click(object sender, EventArgs e)
         {
             this.txtGoodsCode.Text = string.Empty;           
-            this.txtGroutingUserCode.Text = string.Empty;
+            this.txtGroutingUserCode.ClearControl();
             this.txtSemiCheckDateTimeStart.Value = DateTime.Now.Date;
             this.txtSemiCheckDateTimeEnd.Value = this.txtSemiCheckDateTimeStart.Value.AddDays(1).AddSeconds(-1);
-            this.txtSemiCheckUserCode.Text = string.Empty;
+            this.txtSemiCheckUserCode.ClearControl();
             this.txtDefectCode.Text = string.Empty;         
             this.dkSemiCheckDefectPositionSearchBox1.ClearControl();
         }
@@ -120,7 +122,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 {
                     return WCF.Proxys.ReportModuleProxy.Service.DoRequest(cre);
                 });
-                if (sre.Status == Basics.BaseResources.Constant.ServiceResultStatus.Normal)
+                if (sre.Status == Basics.BaseResources.Constant.ServiceResultStatus.Success)
                 {
                     foreach (DataColumn dc in sre.Data.Tables[0].Columns)
                     {
@@ -233,8 +235,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.defectcode,
             this.defectname});
             this.dgvSum.ColumnTreeView = new System.Windows.Forms.TreeView[0];
-            this.dgvSum.ContextMenuVisible = ((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)(((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.ShowCopy | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.ShowPaste)
-            | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.ShowSortAndFilter)));
+            this.dgvSum.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvSum.DynamicColumnName = "";
             this.dgvSum.EnableHeadersVisualStyles = false;
             this.dgvSum.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));

@@ -50,7 +50,7 @@ namespace Brisalin.LANLEVO.PRD.Client
         /// </summary>
         private static string GetTitle(Type screen)
         {
-            using (Form form = (Form)Activator.CreateInstance(screen))
+            using (Form form = (Form)Activator.CreateInstance(screen, true))
             {
                 return form.Text;
             }

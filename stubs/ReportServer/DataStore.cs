@@ -7,6 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
+using System.Web.Script.Serialization;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
 
@@ -19,6 +20,7 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
     /// 与列同名的条件保留值相等的行（文字列：包含该值）；
     /// XxxIDS（逗号分隔）保留 XxxID 在其中的行；XxxStart/Begin/From 和 XxxEnd/To 是列 Xxx 的上下限；
     /// 没有对应列的条件不适用。
+    /// 请求的条件是 Properties 和 Request（JSON）中的各项。
     /// 带数据的请求是保存：其行更新到同名（去掉 Set/Save）的数据中，之后的查询显示变更。
     /// </summary>
     public static class DataStore
@@ -75,7 +77,13 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
                 Save(request.Name, request.Data);
                 return new ServiceResultEntity { Status = Constant.ServiceResultStatus.Success, Data = new DataSet(), Message = string.Empty };
             }
-            return Result(request.Name, new Dictionary<string, object>(request.Properties, StringComparer.OrdinalIgnoreCase));
+            Dictionary<string, object> conditions = new Dictionary<string, object>(request.Properties, StringComparer.OrdinalIgnoreCase);
+            // 以 JSON 送来的条件（Request）与 Properties 同样处理；日期以本地时间比较
+            foreach (KeyValuePair<string, object> condition in new JavaScriptSerializer().Deserialize<Dictionary<string, object>>(request.Request ?? "{}"))
+            {
+                conditions[condition.Key] = condition.Value is DateTime ? ((DateTime)condition.Value).ToLocalTime() : condition.Value;
+            }
+            return Result(request.Name, conditions);
         }
 
         /// <summary>

@@ -1,0 +1,51 @@
+using System;
+using System.Windows.Forms;
+
+namespace Brisalin.WinForm.Controls
+{
+    /// <summary>
+    /// 年月选择：值为所选月份的1日 0:00
+    /// </summary>
+    public class DtpMonth : DateTimePicker
+    {
+        /// <summary>
+        /// 构造方法
+        /// </summary>
+        public DtpMonth()
+        {
+            Format = DateTimePickerFormat.Custom;
+            CustomFormat = "yyyy-MM";
+            ShowUpDown = true;
+        }
+
+        /// <summary>是否可以不选（显示复选框，不选时值为 null）</summary>
+        public bool AllowNull
+        {
+            get { return ShowCheckBox; }
+            set { ShowCheckBox = value; }
+        }
+
+        /// <summary>所选月份的1日 0:00；可以不选且未选时为 null</summary>
+        public new DateTime? Value
+        {
+            get
+            {
+                if (AllowNull && !Checked)
+                {
+                    return null;
+                }
+                return new DateTime(base.Value.Year, base.Value.Month, 1);
+            }
+            set
+            {
+                if (value == null)
+                {
+                    Checked = false;
+                    return;
+                }
+                base.Value = new DateTime(value.Value.Year, value.Value.Month, 1);
+                Checked = true;
+            }
+        }
+    }
+}
