@@ -16,9 +16,10 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
     /// <summary>
     /// 替身的数据：Data/&lt;操作名或请求名&gt;.xml（带架构的 DataSet），读入后保存在内存中。
     /// 查询时保留满足条件的行；条件规则：
-    /// 空值、空字符串和未设定的日期不是条件；
+    /// 空值、空字符串、未设定的日期和为 0 的 XxxID 不是条件；
     /// 与列同名的条件保留值相等的行（文字列：包含该值）；
-    /// XxxIDS（逗号分隔）保留 XxxID 在其中的行；XxxStart/Begin/From 和 XxxEnd/To 是列 Xxx 的上下限；
+    /// 逗号分隔的值（与列同名，或复数名 XxxIDS、Xxxs）保留列（XxxID、Xxx）的值在其中的行；
+    /// XxxStart/Begin/From（或 StartXxx/BeginXxx/FromXxx）和 XxxEnd/To（或 EndXxx/ToXxx）是列 Xxx 的上下限；
     /// 没有对应列的条件不适用。
     /// 请求的条件是 Properties 和 Request（JSON）中的各项。
     /// 带数据的请求是保存：其行更新到同名（去掉 Set/Save）的数据中，之后的查询显示变更。
@@ -27,9 +28,9 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
     {
         private static readonly Dictionary<string, DataSet> _data = new Dictionary<string, DataSet>(StringComparer.OrdinalIgnoreCase);
 
-        private static readonly string[] _lowerSuffixes = { "Start", "Begin", "From" };
+        private static readonly string[] _lowerAffixes = { "Start", "Begin", "From" };
 
-        private static readonly string[] _upperSuffixes = { "End", "To" };
+        private static readonly string[] _upperAffixes = { "End", "To" };
 
         /// <summary>
         /// 数据文件的目录
@@ -198,28 +199,30 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
         private static Func<DataRow, bool> Rule(DataTable table, string name, object value)
         {
             if (value == null || value == DBNull.Value || value as string == string.Empty
-                || (value is DateTime && (DateTime)value == DateTime.MinValue))
+                || (value is DateTime && (DateTime)value == DateTime.MinValue)
+                || (value is int && (int)value == 0 && name.EndsWith("ID", StringComparison.OrdinalIgnoreCase)))
             {
                 return null;
             }
 
             DataColumn column = table.Columns[name];
-            if (column != null)
+            string list = value as string;
+            if (column != null && (list == null || !list.Contains(",")))
             {
                 return row => IsEqual(row[column], value, column.DataType);
             }
-            if (name.EndsWith("IDS", StringComparison.OrdinalIgnoreCase)
-                && (column = table.Columns[name.Substring(0, name.Length - 1)]) != null)
+            if (list != null && (column != null
+                || (name.EndsWith("S", StringComparison.OrdinalIgnoreCase) && (column = table.Columns[name.Substring(0, name.Length - 1)]) != null)))
             {
-                HashSet<string> ids = new HashSet<string>(value.ToString().Split(',').Select(s => s.Trim()));
+                HashSet<string> ids = new HashSet<string>(list.Split(',').Select(s => s.Trim()));
                 return row => ids.Contains(row[column].ToString());
             }
-            foreach (string suffix in _lowerSuffixes.Concat(_upperSuffixes))
+            foreach (string affix in _lowerAffixes.Concat(_upperAffixes))
             {
-                if (name.EndsWith(suffix, StringComparison.OrdinalIgnoreCase)
-                    && (column = table.Columns[name.Substring(0, name.Length - suffix.Length)]) != null)
+                if ((name.EndsWith(affix, StringComparison.OrdinalIgnoreCase) && (column = table.Columns[name.Substring(0, name.Length - affix.Length)]) != null)
+                    || (name.StartsWith(affix, StringComparison.OrdinalIgnoreCase) && (column = table.Columns[name.Substring(affix.Length)]) != null))
                 {
-                    int sign = _lowerSuffixes.Contains(suffix) ? 1 : -1;
+                    int sign = _lowerAffixes.Contains(affix) ? 1 : -1;
                     object bound = ToType(value, column.DataType);
                     return row => row[column] != DBNull.Value && ((IComparable)row[column]).CompareTo(bound) * sign >= 0;
                 }
