@@ -448,7 +448,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.SDPercent,
             this.GDPercent});
             this.dgvGroutingAdobeTotal.ColumnTreeView = null;
-            this.dgvGroutingAdobeTotal.ContextMenuVisible = ((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.ExportToExcel | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.ExportToExcelDetail)));
+            this.dgvGroutingAdobeTotal.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvGroutingAdobeTotal.DynamicColumnName = "";
             this.dgvGroutingAdobeTotal.EnableHeadersVisualStyles = false;
             this.dgvGroutingAdobeTotal.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));

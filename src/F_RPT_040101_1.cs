@@ -221,7 +221,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
 
                 ServiceResultEntity result = DoAsync(() => ReportModuleProxy.Service.GetRPT040101SData(ent));
                
-                if (result.Status == Constant.ServiceResultStatus.Succeed)
+                if (result.Status == Constant.ServiceResultStatus.Success)
                 {
                     // An empty result shows the no-data message and returns null, which leaves the
                     // grid blank.

@@ -185,9 +185,9 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                         return ReportModuleProxy.Service.GetRptSourceProcedureModule(value.RptProcedureID);
                     }
                 );
-                // If no table comes back, RptSProcedureID keeps its default value. Only the first
+                // If no table or row comes back, RptSProcedureID keeps its default value. Only the first
                 // row's Procedureid is used.
-                if(serviceSource.Data!=null&&serviceSource.Data.Tables.Count>0)
+                if(serviceSource.Data!=null&&serviceSource.Data.Tables.Count>0&&serviceSource.Data.Tables[0].Rows.Count>0)
                 {
                     value.RptSProcedureID =int.Parse( serviceSource.Data.Tables[0].Rows[0]["Procedureid"].ToString());
 
@@ -219,7 +219,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 );
                 // A non-success status returns null without a message, so the grid just stays
                 // empty.
-                if (service.Status == Constant.ServiceResultStatus.Succeed)
+                if (service.Status == Constant.ServiceResultStatus.Success)
                 {
                     // Zero rows shows the information message and returns null instead of an empty
                     // table.
@@ -257,8 +257,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             dropRptProcedure.DisplayMember = "Rptprocedurename";
             ServiceResultEntity service = DoAsync<ServiceResultEntity>(delegate()
                 {
-                    // Only kilns matching the 卧式窑标识 flag are offered in the kiln combo.
-                    byte showType = Convert.ToByte(Constant.ValueFlag.卧式窑标识);
+                    // Only valid kilns are offered in the kiln combo.
+                    byte showType = Convert.ToByte(Constant.ValueFlag.Valid);
                     return ReportModuleProxy.Service.GetKilnData(showType);
                 }
             );
@@ -365,8 +365,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     {
                         //管理员
                         ProductionLineEntity line=new ProductionLineEntity ();
-                        // Only lines carrying the 生产线标识 flag are listed for administrators.
-                        line.ValueFlags = new object[] { (Int32)Constant.ValueFlag.生产线标识 };
+                        // Only valid lines are listed for administrators.
+                        line.ValueFlags = new object[] { (Int32)Constant.ValueFlag.Valid };
                         userpurview = this.DoAsync<DataSet>(delegate()
                         {
                             return PCModuleProxy.Service.SearchProductionLine(line);

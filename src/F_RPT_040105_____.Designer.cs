@@ -184,7 +184,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.dkproductionLineSearchBox.Enabled = true;
             this.dkproductionLineSearchBox.IsEnablePurview = false;
             this.dkproductionLineSearchBox.IsMustInput = false;
-            this.dkproductionLineSearchBox.Ispurview = true;
+            this.dkproductionLineSearchBox.IsEnablePurview = true;
             this.dkproductionLineSearchBox.Location = new System.Drawing.Point(318, 18);
             this.dkproductionLineSearchBox.Name = "dkproductionLineSearchBox";
             this.dkproductionLineSearchBox.ProductionLineCode = "";
@@ -388,7 +388,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.ReFireCount,
             this.ReFirePercent});
             this.dgvRptProcedure.ColumnTreeView = null;
-            this.dgvRptProcedure.ContextMenuVisible = ((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.MergeCell | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.Statistics)));
+            this.dgvRptProcedure.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvRptProcedure.DynamicColumnName = "";
             this.dgvRptProcedure.EnableHeadersVisualStyles = false;
             this.dgvRptProcedure.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));

@@ -209,14 +209,14 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     }
                     searchEntity.RptProcedureID = Convert.ToInt32(this.dropRptProcedure.SelectedValue);
                     // Looks up the source procedure behind the chosen report procedure. Only the
-                    // first row's Procedureid is used. If no table comes back, RptSProcedureID
+                    // first row's Procedureid is used. If no table or row comes back, RptSProcedureID
                     // stays unset.
                     int? reoprtProcedureID = new int?(Convert.ToInt32(this.dropRptProcedure.SelectedValue));
                     ServiceResultEntity tempEntity = this.DoAsync<ServiceResultEntity>(() =>
                     {
                         return ReportModuleProxy.Service.GetRptSourceProcedureModule(reoprtProcedureID);
                     });
-                    if (tempEntity.Data != null && tempEntity.Data.Tables.Count > 0)
+                    if (tempEntity.Data != null && tempEntity.Data.Tables.Count > 0 && tempEntity.Data.Tables[0].Rows.Count > 0)
                     {
                         searchEntity.RptSProcedureID = int.Parse(tempEntity.Data.Tables[0].Rows[0]["Procedureid"].ToString());
                     }
@@ -282,7 +282,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
 
             ServiceResultEntity kilnResult = this.DoAsync<ServiceResultEntity>(() =>
             {
-                byte isEnable = Convert.ToByte(Constant.ValueFlag.NO);
+                byte isEnable = Convert.ToByte(Constant.ValueFlag.Valid);
                 return ReportModuleProxy.Service.GetKilnData(isEnable);
             });
 
@@ -336,7 +336,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     }
                     else
                     {
-                        ProductionLineEntity line = new ProductionLineEntity { ValueFlags = new object[] { Constant.ValueFlag.Null } };
+                        ProductionLineEntity line = new ProductionLineEntity { ValueFlags = new object[] { Constant.ValueFlag.Valid } };
                         setProLine = DoAsync<DataSet>(() =>
                             {
                                 return PCModuleProxy.Service.SearchProductionLine(line);

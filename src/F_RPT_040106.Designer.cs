@@ -188,7 +188,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 {
                     return null;
                 }
-                int? RptSProcedureID = Convert.ToInt32(_selectedItem["SProcedureID"]);
+                int? RptSProcedureID = Convert.IsDBNull(_selectedItem["SProcedureID"]) ? (int?)null : Convert.ToInt32(_selectedItem["SProcedureID"]);
                 _repProcedure.RptSProcedureID = RptSProcedureID;
                 if (!this.dropKilnCode.Text.Equals("全部"))
                 {
@@ -232,7 +232,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             dropRptProcedure.DisplayMember = "Rptprocedurename";
             _result = this.DoAsync<WCF.DataModels.ServiceResultEntity>(() =>
                             {
-                                byte _flag = Convert.ToByte(Basics.BaseResources.Constant.ValueFlag.Y);
+                                byte _flag = Convert.ToByte(Basics.BaseResources.Constant.ValueFlag.Valid);
                                 return WCF.Proxys.ReportModuleProxy.Service.GetKilnData(_flag);
                             }
                 );
@@ -641,7 +641,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.DefectCount,
             this.DefectPercent});
             this.dgvRptProcedure.ColumnTreeView = null;
-            this.dgvRptProcedure.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.ExportToExcel | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.CopySelectToClipboard;
+            this.dgvRptProcedure.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvRptProcedure.DynamicColumnName = "";
             this.dgvRptProcedure.EnableHeadersVisualStyles = false;
             this.dgvRptProcedure.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));

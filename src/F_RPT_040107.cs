@@ -166,7 +166,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     return ReportModuleProxy.Service.GetRPT040107SData(_rptse);
                 });
 
-                if (srEntity.Status == Constant.ServiceResultStatus.Successful)
+                if (srEntity.Status == Constant.ServiceResultStatus.Success)
                 {
                     // An empty table shows a warning and falls through to return null. A
                     // non-successful status returns null with no message here.
