@@ -189,7 +189,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.dkproductionLineSearchBox.Enabled = true;
             this.dkproductionLineSearchBox.IsEnablePurview = false;
             this.dkproductionLineSearchBox.IsMustInput = false;
-            this.dkproductionLineSearchBox.IsEnablePurview = true;
+            this.dkproductionLineSearchBox.Ispurview = true;
             this.dkproductionLineSearchBox.Location = new System.Drawing.Point(15, 20);
             this.dkproductionLineSearchBox.Name = "dkproductionLineSearchBox";
             this.dkproductionLineSearchBox.ProductionLineCode = "";

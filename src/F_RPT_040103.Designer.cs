@@ -147,7 +147,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.dkProcedureSearchBox.Enabled = true;
             this.dkProcedureSearchBox.IsEnablePurview = false;
             this.dkProcedureSearchBox.IsMustInput = false;
-            this.dkProcedureSearchBox.IsEnablePurview = true;
+            this.dkProcedureSearchBox.Ispurview = true;
             this.dkProcedureSearchBox.Location = new System.Drawing.Point(464, 50);
             this.dkProcedureSearchBox.ModelType = null;
             this.dkProcedureSearchBox.Name = "dkProcedureSearchBox";

@@ -33,6 +33,9 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox
             set { PurviewEnabled = value; }
         }
 
+        /// <summary>是否按权限（设计器设定的标识）</summary>
+        public bool Ispurview { get; set; }
+
         /// <summary>权限内的ID（逗号分隔）</summary>
         public string Purview
         {
