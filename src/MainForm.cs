@@ -8,7 +8,7 @@ using Brisalin.LANLEVO.PRD.Client.DataModels;
 namespace Brisalin.LANLEVO.PRD.Client
 {
     /// <summary>
-    /// 主窗体：菜单列出所有报表画面，按标题打开
+    /// 主窗体：菜单按模块列出所有报表画面的标题，单击打开
     /// </summary>
     public class MainForm : Form
     {
@@ -33,15 +33,21 @@ namespace Brisalin.LANLEVO.PRD.Client
             MainMenuStrip = menu;
             Controls.Add(menu);
 
-            // 有静态Instance的画面，按画面名排列
-            foreach (Type screen in typeof(MainForm).Assembly.GetTypes()
+            // 有静态Instance的画面，按画面名排列，按画面编号的前两位（模块）分组
+            foreach (IGrouping<string, Type> module in typeof(MainForm).Assembly.GetTypes()
                 .Where(t => typeof(Form).IsAssignableFrom(t) && t.GetProperty("Instance", BindingFlags.Public | BindingFlags.Static) != null)
-                .OrderBy(t => t.Name))
+                .OrderBy(t => t.Name)
+                .GroupBy(t => t.Name.Substring(0, 8)))
             {
-                ToolStripMenuItem item = new ToolStripMenuItem(GetTitle(screen));
-                item.Tag = screen;
-                item.Click += ScreenMenuItem_Click;
-                ReportMenu.DropDownItems.Add(item);
+                ToolStripMenuItem moduleItem = new ToolStripMenuItem(module.Key);
+                ReportMenu.DropDownItems.Add(moduleItem);
+                foreach (Type screen in module)
+                {
+                    ToolStripMenuItem item = new ToolStripMenuItem(GetTitle(screen));
+                    item.Tag = screen;
+                    item.Click += ScreenMenuItem_Click;
+                    moduleItem.DropDownItems.Add(item);
+                }
             }
         }
 

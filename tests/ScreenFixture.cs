@@ -87,7 +87,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
         /// </summary>
         public static ToolStripMenuItem Menu(MainForm main, string title)
         {
-            return main.ReportMenu.DropDownItems.Cast<ToolStripMenuItem>().Single(i => i.Text == title);
+            return main.ReportMenu.DropDownItems.Cast<ToolStripMenuItem>()
+                .SelectMany(module => module.DropDownItems.Cast<ToolStripMenuItem>()).Single(i => i.Text == title);
         }
 
         /// <summary>
