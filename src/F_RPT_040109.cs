@@ -418,9 +418,9 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 }
                 rptse.RptProcedureID = Convert.ToInt32(this.dropRptProcedure.SelectedValue);
                 ServiceResultEntity FData = DoAsync(() => ReportModuleProxy.Service.GetRptSourceProcedureModule(rptse.RptProcedureID));
-                if ((FData.Data != null) && (FData.Data.Tables.Count > 0))
+                if ((FData.Data != null) && (FData.Data.Tables.Count > 0) && (FData.Data.Tables[0].Rows.Count > 0))
                 {
-                    // Only the first row of the first table is read. If no table comes back,
+                    // Only the first row of the first table is read. If no table or row comes back,
                     // RptSProcedureID stays unset.
                     rptse.RptSProcedureID = int.Parse(FData.Data.Tables[0].Rows[0]["Procedureid"].ToString());
                 }
@@ -437,7 +437,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 var resultData = DoAsync(() => ReportModuleProxy.Service.GetRPT040109SData(rptse));
                 // A failed status returns null without a message. A success is treated as empty
                 // when the first table has no rows.
-                if (resultData.Status == Constant.ServiceResultStatus.Succeed)
+                if (resultData.Status == Constant.ServiceResultStatus.Success)
                 {
                     if (resultData.Data.Tables[0].Rows.Count > 0)
                     {
@@ -467,7 +467,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             var resultData2 =
                 DoAsync(
                     () =>
-                ReportModuleProxy.Service.GetKilnData(Convert.ToByte(Constant.ValueFlag.TRUE)));
+                ReportModuleProxy.Service.GetKilnData(Convert.ToByte(Constant.ValueFlag.Valid)));
 
             DataTable dt2 = resultData2.Data.Tables[0];
             DataRow dr2 = dt2.NewRow();

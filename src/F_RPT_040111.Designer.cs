@@ -319,7 +319,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule {
             this.g1cc,
             this.g2cc});
             this.dgvRptProcedure.ColumnTreeView = null;
-            this.dgvRptProcedure.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.上下文菜单_查看序时账 | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.上下文菜单_自适应列宽;
+            this.dgvRptProcedure.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvRptProcedure.DynamicColumnName = "";
             this.dgvRptProcedure.EnableHeadersVisualStyles = false;
             this.dgvRptProcedure.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));

@@ -484,7 +484,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.mincode,
             this.maxcode});
             this.dgvKilnCarInfo.ColumnTreeView = null;
-            this.dgvKilnCarInfo.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.CopyFromStyle3;
+            this.dgvKilnCarInfo.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvKilnCarInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvKilnCarInfo.DynamicColumnName = "";
             this.dgvKilnCarInfo.EnableHeadersVisualStyles = false;
@@ -600,7 +600,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.qc});
             this.dgvKilnCarGoods.ColumnTreeView = new System.Windows.Forms.TreeView[] {
         this.treeView1};
-            this.dgvKilnCarGoods.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.CopyFromStyle3;
+            this.dgvKilnCarGoods.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvKilnCarGoods.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvKilnCarGoods.DynamicColumnName = "";
             this.dgvKilnCarGoods.EnableHeadersVisualStyles = false;

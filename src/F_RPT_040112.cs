@@ -121,7 +121,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 cre.Properties["KilnCarNumEnd"] = this.txtKilnCarNumEnd.DataValue;
                 var result = this.DoAsync<ServiceResultEntity>(() =>
                     ReportModuleProxy.Service.DoRequest(cre));
-                if (result != null && result.Data != null && result.Data.Tables.Count >= 1)
+                if (result != null && result.Data != null && result.Data.Tables.Count > 1)
                 {
                     dgvKilnCarInfo.DataSource = result.Data.Tables[0];
                     dgvKilnCarGoods.DataSource = result.Data.Tables[1];
@@ -162,7 +162,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         }
         private void BindPageKiln()
         {
-            byte NoteName = Convert.ToByte(Constant.ValueFlag.Empty);
+            byte NoteName = Convert.ToByte(Constant.ValueFlag.Valid);
             var result  = ReportModuleProxy.Service.GetKilnData(NoteName);
             DataTable KilnDb = result.Data.Tables[0];
             // Adds a "全部" row at index 0 with a DBNull KilnID. btnSearch sends no KilnID when that

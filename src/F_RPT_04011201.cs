@@ -117,8 +117,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             {
                 // Only rows keyed 101–103 (first firing) and 201–203 (refiring) are copied from
                 // the pickers; rows with any other settingkey go back to the service unchanged.
-                // This needs _dtSourse, which GetData sets only when the load returned at least
-                // one table.
+                // This needs _dtSourse, which GetData sets only when the load returned both
+                // tables.
                 foreach (DataRow dr in _dtSourse.Tables[0].Rows)
                 {
                     switch (dr["settingkey"].ToString())
@@ -225,7 +225,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 var result = ReportModuleProxy.Service.DoRequest(request);
                 // On an empty result the pickers stay empty, the grid stays unbound and _dtSourse
                 // stays null.
-                if (result == null || result.Data == null || result.Data.Tables.Count < 1)
+                if (result == null || result.Data == null || result.Data.Tables.Count < 2)
                 {
                     return ;
                 }
@@ -379,7 +379,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.TurnoverInterval,
             this.KilnID});
             this.dgvDataTonnage.ColumnTreeView = ((System.Windows.Forms.TreeView[])(null));
-            this.dgvDataTonnage.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.Copy | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.Paste;
+            this.dgvDataTonnage.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvDataTonnage.DynamicColumnName = "";
             this.dgvDataTonnage.EnableHeadersVisualStyles = false;
             this.dgvDataTonnage.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));

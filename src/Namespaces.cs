@@ -11,4 +11,3 @@ namespace Brisalin.LANLEVO.PRD.Utility.Library { }
 namespace Brisalin.LANLEVO.Tools.Library { }
 namespace Brisalin.WinForm.Common { }
 namespace Brisalin.WinForm.Utilities { }
-namespace ExportExcel { }

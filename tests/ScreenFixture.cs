@@ -21,6 +21,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
         public ScreenFixture()
         {
+            // Mono：线程装有 WindowsFormsSynchronizationContext 时，在该线程上直接（不经 DoAsync）同步调用服务
+            // 偶尔等到超时（服务的替身在同一进程中）；测试的线程不装它
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             _host = ReportServerHost.Start();
             Client.Program.SignIn();
         }

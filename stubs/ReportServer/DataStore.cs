@@ -15,7 +15,7 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
     /// <summary>
     /// 替身的数据：Data/&lt;操作名或请求名&gt;.xml（带架构的 DataSet），读入后保存在内存中。
     /// 查询时保留满足条件的行；条件规则：
-    /// 空值、空字符串和未设定的日期不是条件；
+    /// 空值、空字符串、"[ALL]"（全部）和未设定的日期不是条件；
     /// 与列同名的条件保留值相等的行（文字列：包含该值）；
     /// XxxIDS（逗号分隔）保留 XxxID 在其中的行；XxxStart/Begin/From 和 XxxEnd/To 是列 Xxx 的上下限；
     /// 没有对应列的条件不适用。
@@ -164,6 +164,19 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
         }
 
         /// <summary>
+        /// 改写内存中的数据（替身中按其他数据算出的列用）
+        /// </summary>
+        /// <param name="name">数据名</param>
+        /// <param name="change">改写</param>
+        public static void Update(string name, Action<DataSet> change)
+        {
+            lock (_data)
+            {
+                change(Load(name));
+            }
+        }
+
+        /// <summary>
         /// 读入数据文件（只读一次，之后用内存中的数据）
         /// </summary>
         private static DataSet Load(string name)
@@ -189,7 +202,7 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
         /// </summary>
         private static Func<DataRow, bool> Rule(DataTable table, string name, object value)
         {
-            if (value == null || value == DBNull.Value || value as string == string.Empty
+            if (value == null || value == DBNull.Value || value as string == string.Empty || value as string == "[ALL]"
                 || (value is DateTime && (DateTime)value == DateTime.MinValue))
             {
                 return null;

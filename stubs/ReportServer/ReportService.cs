@@ -1,5 +1,8 @@
 // 报表服务器的替身（stand-in）：真正的报表服务器无法得到，此程序只为让客户端运行。
+using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
 using Brisalin.LANLEVO.PRD.WCF.DataModels.PMModule;
 using Brisalin.LANLEVO.PRD.WCF.Proxys;
@@ -13,7 +16,34 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
     {
         #region 报表服务
 
-        public ServiceResultEntity DoRequest(ClientRequestEntity request) => DataStore.Request(request);
+        public ServiceResultEntity DoRequest(ClientRequestEntity request)
+        {
+            if (request.Name == "R040112")
+            {
+                KilnOutTime();
+            }
+            return DataStore.Request(request);
+        }
+
+        /// <summary>
+        /// 成检产品预算（R040112）各行的出窑时间 = 入窑时间 + 其窑炉的周转时间（分钟，设置画面保存在 R04011201Load 中）
+        /// </summary>
+        private static void KilnOutTime()
+        {
+            DataTable kilns = DataStore.Query("R04011201Load", new Dictionary<string, object>()).Tables[1];
+            DataStore.Update("R040112", data =>
+            {
+                foreach (DataRow row in data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()))
+                {
+                    DataRow kiln = kilns.Rows.Cast<DataRow>().FirstOrDefault(k => k["KilnID"].Equals(row["KilnID"]) && k["TurnoverInterval"] != DBNull.Value);
+                    if (kiln != null)
+                    {
+                        row["OutTime"] = ((DateTime)row["InTime"]).AddMinutes(Convert.ToDouble(kiln["TurnoverInterval"]));
+                    }
+                }
+                data.AcceptChanges();
+            });
+        }
 
         public ServiceResultEntity GetRPT010101SData(RPT010101_SE se) => Result(nameof(GetRPT010101SData), se);
         public ServiceResultEntity GetRPT010102SData(RPT010102_SE se) => Result(nameof(GetRPT010102SData), se);

@@ -48,10 +48,10 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// <summary>子节点列标题</summary>
         public string[] ChildNodeColumnText { get; set; }
 
-        /// <summary>列标题的层数</summary>
+        /// <summary>列标题的行数（分组列标题按此把 ColumnHeadersHeight 分为几行）</summary>
         public int ColumnDeep { get; set; }
 
-        /// <summary>列标题树</summary>
+        /// <summary>列标题树：ColumnTreeView[0] 的叶子按顺序对应各列，其上的节点画成分组列标题</summary>
         public TreeView[] ColumnTreeView { get; set; }
 
         /// <summary>右键菜单的显示项目</summary>
@@ -63,8 +63,18 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// <summary>数量格式的列</summary>
         public List<string> FormatQuantityColumns { get; set; }
 
-        /// <summary>横向合并的列（行号 → 列名）</summary>
-        public Dictionary<int, List<string>> HorizontalMergeColumn { get; set; }
+        /// <summary>横向合并的列（行号 → 各组逗号分隔的列 Index）：同组相邻列值相同的单元格显示为一格</summary>
+        public Dictionary<int, List<string>> HorizontalMergeColumn
+        {
+            get { return _horizontalMergeColumn; }
+            set
+            {
+                _horizontalMergeColumn = value;
+                Invalidate();
+            }
+        }
+
+        private Dictionary<int, List<string>> _horizontalMergeColumn;
 
         /// <summary>是否自动合计</summary>
         public bool IsAutoCountSum { get; set; }
@@ -87,7 +97,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// <summary>是否小计</summary>
         public bool IsSubTotalFlag { get; set; }
 
-        /// <summary>列标题是否顶层对齐</summary>
+        /// <summary>分组列标题各层是否从上对齐（浅的分支叶子向下占满；否则顶层节点向下占满）</summary>
         public bool IsTopDeep { get; set; }
 
         /// <summary>合并的列名</summary>
@@ -113,6 +123,225 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
 
         /// <summary>行过滤条件</summary>
         public string ViewRowFilter { get; set; }
+
+        #endregion
+
+        #region 分组列标题和横向合并
+
+        /// <summary>
+        /// 列标题的一格：第 Row 行起的 RowSpan 行，第 FirstColumn 列到第 LastColumn 列（列的 Index）
+        /// </summary>
+        public class HeaderCell
+        {
+            /// <summary>标题行</summary>
+            public int Row { get; set; }
+
+            /// <summary>占的行数</summary>
+            public int RowSpan { get; set; }
+
+            /// <summary>第一列</summary>
+            public int FirstColumn { get; set; }
+
+            /// <summary>最后一列</summary>
+            public int LastColumn { get; set; }
+
+            /// <summary>文字</summary>
+            public string Text { get; set; }
+
+            /// <summary>标题树的节点</summary>
+            public TreeNode Node { get; set; }
+        }
+
+        /// <summary>
+        /// 本表格的分组列标题：ColumnTreeView[0] 按 ColumnDeep、IsTopDeep 排成的各格；没有标题树时为空
+        /// </summary>
+        public List<HeaderCell> GetHeaderCells()
+        {
+            if (ColumnTreeView == null || ColumnTreeView.Length == 0)
+            {
+                return new List<HeaderCell>();
+            }
+            return GetHeaderCells(ColumnTreeView[0], ColumnDeep, IsTopDeep, Columns.Count);
+        }
+
+        /// <summary>
+        /// 标题树排成的各格：叶子按顺序对应第 0、1、2…列，每层节点占一行；
+        /// 比 deep 浅的分支，isTopDeep 时叶子向下占到最后一行，否则顶层节点向下多占这些行；
+        /// 同一行中相邻列的同一节点合为一格
+        /// </summary>
+        /// <param name="tree">标题树</param>
+        /// <param name="deep">标题的行数</param>
+        /// <param name="isTopDeep">各层从上对齐</param>
+        /// <param name="columnCount">列数</param>
+        public static List<HeaderCell> GetHeaderCells(TreeView tree, int deep, bool isTopDeep, int columnCount)
+        {
+            List<HeaderCell> cells = new List<HeaderCell>();
+            if (tree == null || deep < 1)
+            {
+                return cells;
+            }
+            List<TreeNode[]> paths = new List<TreeNode[]>();
+            AddLeafPaths(tree.Nodes, new List<TreeNode>(), paths);
+            Dictionary<int, HeaderCell> previous = new Dictionary<int, HeaderCell>();
+            for (int column = 0; column < paths.Count && column < columnCount; column++)
+            {
+                TreeNode[] path = paths[column];
+                int levels = Math.Min(path.Length, deep);
+                int extra = deep - levels;
+                for (int level = 0; level < levels; level++)
+                {
+                    int row = isTopDeep || level == 0 ? level : level + extra;
+                    int span = (isTopDeep && level == levels - 1) || (!isTopDeep && level == 0) ? 1 + extra : 1;
+                    HeaderCell left;
+                    if (previous.TryGetValue(row, out left) && left.Node == path[level] && left.RowSpan == span && left.LastColumn == column - 1)
+                    {
+                        left.LastColumn = column;
+                        continue;
+                    }
+                    HeaderCell cell = new HeaderCell { Row = row, RowSpan = span, FirstColumn = column, LastColumn = column, Text = path[level].Text, Node = path[level] };
+                    cells.Add(cell);
+                    previous[row] = cell;
+                }
+            }
+            return cells;
+        }
+
+        /// <summary>
+        /// 各叶子从根起的路径（按树的顺序）
+        /// </summary>
+        private static void AddLeafPaths(TreeNodeCollection nodes, List<TreeNode> parents, List<TreeNode[]> paths)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                parents.Add(node);
+                if (node.Nodes.Count == 0)
+                {
+                    paths.Add(parents.ToArray());
+                }
+                else
+                {
+                    AddLeafPaths(node.Nodes, parents, paths);
+                }
+                parents.RemoveAt(parents.Count - 1);
+            }
+        }
+
+        /// <summary>
+        /// 该行合为一格显示的各组列：HorizontalMergeColumn 中该行的每项（逗号分隔的列 Index）里，
+        /// 相邻列值相同的连续部分（两列以上）
+        /// </summary>
+        /// <param name="rowIndex">行</param>
+        public List<int[]> GetMergedCells(int rowIndex)
+        {
+            List<int[]> runs = new List<int[]>();
+            List<string> groups;
+            if (HorizontalMergeColumn == null || rowIndex < 0 || rowIndex >= Rows.Count
+                || !HorizontalMergeColumn.TryGetValue(rowIndex, out groups) || groups == null)
+            {
+                return runs;
+            }
+            foreach (string group in groups)
+            {
+                List<int> run = new List<int>();
+                foreach (string part in (group ?? string.Empty).Split(','))
+                {
+                    int column;
+                    if (!int.TryParse(part, out column) || column < 0 || column >= Columns.Count)
+                    {
+                        continue;
+                    }
+                    if (run.Count > 0 && (column != run[run.Count - 1] + 1
+                        || Convert.ToString(Rows[rowIndex].Cells[column].Value) != Convert.ToString(Rows[rowIndex].Cells[run[0]].Value)))
+                    {
+                        if (run.Count > 1)
+                        {
+                            runs.Add(run.ToArray());
+                        }
+                        run.Clear();
+                    }
+                    run.Add(column);
+                }
+                if (run.Count > 1)
+                {
+                    runs.Add(run.ToArray());
+                }
+            }
+            return runs;
+        }
+
+        /// <summary>
+        /// 在表格画好后画上分组列标题和横向合并的单元格
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (HorizontalMergeColumn != null)
+            {
+                foreach (int rowIndex in HorizontalMergeColumn.Keys)
+                {
+                    foreach (int[] run in GetMergedCells(rowIndex))
+                    {
+                        DataGridViewCell cell = Rows[rowIndex].Cells[run[0]];
+                        DataGridViewCellStyle style = cell.InheritedStyle;
+                        bool selected = Rows[rowIndex].Selected || cell.Selected;
+                        PaintBlock(e.Graphics, Span(run[0], run[run.Length - 1], rowIndex), Convert.ToString(cell.FormattedValue), style.Font ?? Font,
+                            selected ? style.SelectionBackColor : style.BackColor, selected ? style.SelectionForeColor : style.ForeColor);
+                    }
+                }
+            }
+            if (!ColumnHeadersVisible || ColumnDeep < 1)
+            {
+                return;
+            }
+            DataGridViewCellStyle headerStyle = ColumnHeadersDefaultCellStyle;
+            int rowHeight = ColumnHeadersHeight / ColumnDeep;
+            foreach (HeaderCell header in GetHeaderCells())
+            {
+                Rectangle span = Span(header.FirstColumn, header.LastColumn, -1);
+                int y = span.Y + header.Row * rowHeight;
+                int bottom = header.Row + header.RowSpan >= ColumnDeep ? span.Bottom : y + header.RowSpan * rowHeight;
+                PaintBlock(e.Graphics, new Rectangle(span.X, y, span.Width, bottom - y), header.Text, headerStyle.Font ?? Font,
+                    headerStyle.BackColor.IsEmpty ? SystemColors.Control : headerStyle.BackColor, headerStyle.ForeColor.IsEmpty ? ForeColor : headerStyle.ForeColor);
+            }
+        }
+
+        /// <summary>
+        /// 第 first 列到第 last 列中显示着的列在该行（-1 为列标题）所占的区域
+        /// </summary>
+        private Rectangle Span(int first, int last, int rowIndex)
+        {
+            Rectangle span = Rectangle.Empty;
+            for (int column = first; column <= last; column++)
+            {
+                Rectangle cell = Columns[column].Visible ? GetCellDisplayRectangle(column, rowIndex, false) : Rectangle.Empty;
+                if (cell.Width > 0 && cell.Height > 0)
+                {
+                    span = span.IsEmpty ? cell : Rectangle.Union(span, cell);
+                }
+            }
+            return span;
+        }
+
+        /// <summary>
+        /// 画一格：底色、右边和下边的线、居中的文字
+        /// </summary>
+        private void PaintBlock(Graphics graphics, Rectangle block, string text, Font font, Color back, Color fore)
+        {
+            if (block.Width <= 0 || block.Height <= 0)
+            {
+                return;
+            }
+            using (SolidBrush backBrush = new SolidBrush(back))
+            using (SolidBrush foreBrush = new SolidBrush(fore))
+            using (Pen line = new Pen(GridColor))
+            using (StringFormat format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter })
+            {
+                graphics.FillRectangle(backBrush, block);
+                graphics.DrawLine(line, block.Right - 1, block.Top, block.Right - 1, block.Bottom - 1);
+                graphics.DrawLine(line, block.Left, block.Bottom - 1, block.Right - 1, block.Bottom - 1);
+                graphics.DrawString(text, font, foreBrush, block, format);
+            }
+        }
 
         #endregion
 
