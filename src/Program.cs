@@ -17,6 +17,8 @@ namespace Brisalin.LANLEVO.PRD.Client
         [STAThread]
         public static void Main()
         {
+            // 不在画面线程上安装同步上下文：Mono 下画面直接调用服务时，应答有时要等到超时
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             SignIn();
