@@ -191,7 +191,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                
                 ServiceResultEntity serviceResultEntity = DoAsync<ServiceResultEntity>(() =>
                                                             { return ReportModuleProxy.Service.GetRPT010201SData(rPT010201_SE); });
-                if (serviceResultEntity.Status == Constant.ServiceResultStatus.Nomal)
+                if (serviceResultEntity.Status == Constant.ServiceResultStatus.Success)
                 {
                     // Only an empty result shows a message; a non-normal status returns null
                     // without one.

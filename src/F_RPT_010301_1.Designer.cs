@@ -275,7 +275,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.GroutingCount,
             this.GroutingUserCode});
             this.dgvReportModule.ColumnTreeView = null;
-            this.dgvReportModule.ContextMenuVisible = ((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.OutFileToExternalLink | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.OutFilesToExternalLink)));
+            this.dgvReportModule.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvReportModule.DynamicColumnName = "";
             this.dgvReportModule.EnableHeadersVisualStyles = false;
             this.dgvReportModule.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));

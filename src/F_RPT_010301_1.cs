@@ -160,7 +160,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 //调用WebService
                 ServiceResultEntity vService_Result = DoAsync(() => ReportModuleProxy.Service.GetRPT010301SData(vSearchEntity));
                 //操作成功
-                if (vService_Result.Status == Constant.ServiceResultStatus.OK)
+                if (vService_Result.Status == Constant.ServiceResultStatus.Success)
                 {
                     // When there are no rows, the message is shown and null is returned so the
                     // grid stays empty. A non-OK status also returns null, with no message from

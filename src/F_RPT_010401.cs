@@ -331,8 +331,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     }
                     else
                     {
-                        ProcedureInfoEntity se = new ProcedureInfoEntity();
-                        Result = SystemModuleProxy.Service.GetProdureList(se);
+                        SearchProductionLineEntity se = new SearchProductionLineEntity();
+                        Result = (DataSet)this.DoAsync(() => { return SystemModuleProxy.Service.GetProdureList(se); });
                         foreach (DataRow drPurview in Result.Tables[0].Rows)
                         {
                             idS.Append(drPurview["ProcedureID"].ToString() + ",");

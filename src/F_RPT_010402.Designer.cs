@@ -503,7 +503,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.UpdateTime,
             this.Remarks});
             this.dgvFinishedProduction.ColumnTreeView = null;
-            this.dgvFinishedProduction.ContextMenuVisible = ((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.Excel | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.AutoAdjustColumnWidthDetail)));
+            this.dgvFinishedProduction.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvFinishedProduction.DynamicColumnName = "";
             this.dgvFinishedProduction.EnableHeadersVisualStyles = false;
             this.dgvFinishedProduction.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -740,6 +740,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             // 
             // SPECIALREPAIRFLAG
             // 
+            this.SPECIALREPAIRFLAG.DataPropertyName = "SPECIALREPAIRFLAG";
             this.SPECIALREPAIRFLAG.FalseValue = "0";
             this.SPECIALREPAIRFLAG.HeaderText = "干补标识";
             this.SPECIALREPAIRFLAG.Name = "SPECIALREPAIRFLAG";

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
-using Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
+using static Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
 using Brisalin.LANLEVO.PRD.Basics.DockPanel;
 using Brisalin.LANLEVO.PRD.Basics.Utilities;
 using Brisalin.LANLEVO.PRD.Client.CommonModule;
@@ -196,7 +196,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 }
                 ServiceResultEntity entity =
                     DoAsync<ServiceResultEntity>(() => ReportModuleProxy.Service.GetRPT010402SData(data));
-                if (entity.Status == ServiceResultStatus.OK)
+                if (entity.Status == ServiceResultStatus.Success)
                 {
                     DataSet set = entity.Data;
                     // An empty first table shows the no-data message and returns null instead of

@@ -178,7 +178,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule {
 
                 RPT010403_SE se = new RPT010403_SE();
                 se.Barcode = this.txtBarCode.Text.Trim();
-                se.ProductionLineID = this.dkproductionLineSearchBox.ProductionLineID;
+                se.ProductionLineIDS = this.dkproductionLineSearchBox.ProductionLineIDS;
                 // Concatenating with an empty string turns a null selection into "" rather than
                 // passing null.
                 se.GoodsTypeCode = scbGoodsType.SearchedValue + "";
@@ -581,7 +581,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule {
             this.corgname,
             this.GOODSLEVELNAME});
             this.dgvFinishedProduction.ColumnTreeView = null;
-            this.dgvFinishedProduction.ContextMenuVisible = ((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.CopyCell | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.CopyRow)));
+            this.dgvFinishedProduction.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvFinishedProduction.DynamicColumnName = "";
             this.dgvFinishedProduction.EnableHeadersVisualStyles = false;
             this.dgvFinishedProduction.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));

@@ -10,8 +10,8 @@ namespace Brisalin.LANLEVO.PRD.WCF.DataModels
         /// <summary>条码</summary>
         public string Barcode { get; set; }
 
-        /// <summary>生产线ID</summary>
-        public int? ProductionLineID { get; set; }
+        /// <summary>生产线ID（逗号分隔）</summary>
+        public string ProductionLineIDS { get; set; }
 
         /// <summary>产品类别编码</summary>
         public string GoodsTypeCode { get; set; }
