@@ -432,7 +432,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.ReFireCount,
             this.BadCount});
             this.dgvReportModule.ColumnTreeView = null;
-            this.dgvReportModule.ContextMenuVisible = ((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.ColumnHeader | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.RowHeader)));
+            this.dgvReportModule.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvReportModule.DynamicColumnName = "";
             this.dgvReportModule.EnableHeadersVisualStyles = false;
             this.dgvReportModule.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));

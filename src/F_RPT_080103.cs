@@ -3,7 +3,7 @@ using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
-using Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
+using static Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
 using Brisalin.LANLEVO.PRD.Client.CommonModule;
 using Brisalin.LANLEVO.PRD.Client.Controls;
 using Brisalin.LANLEVO.PRD.Client.DataModels;
@@ -167,9 +167,9 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
 
                 ServiceResultEntity result = DoAsync(() => ReportModuleProxy.Service.GetRPT080103SData(se));
 
-                if (result.Status == ServiceResultStatus.OK)
+                if (result.Status == ServiceResultStatus.Success)
                 {
-                    // An empty first table shows a notice and returns null. A non-OK status also
+                    // An empty first table shows a notice and returns null. A non-Success status also
                     // returns null, with no message here.
                     if (result.Data.Tables[0].Rows.Count > 0)
                     {

@@ -283,7 +283,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Humidity,
             this.Remarks});
             this.dgvCelsiusRecord.ColumnTreeView = null;
-            this.dgvCelsiusRecord.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.AutoResize;
+            this.dgvCelsiusRecord.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle7.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle7.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));

@@ -1040,7 +1040,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.DefectUser,
             this.CurrProcedureName});
             this.dgvSemiCheck.ColumnTreeView = null;
-            this.dgvSemiCheck.ContextMenuVisible = ((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.Clear | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.Print)));
+            this.dgvSemiCheck.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvSemiCheck.DynamicColumnName = "";
             this.dgvSemiCheck.EnableHeadersVisualStyles = false;
             this.dgvSemiCheck.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));

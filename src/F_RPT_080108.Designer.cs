@@ -849,7 +849,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.DefectUser,
             this.CurrProcedureName});
             this.dgvSemiCheck.ColumnTreeView = null;
-            this.dgvSemiCheck.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.ColumnSetting | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.ExportExcel;
+            this.dgvSemiCheck.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvSemiCheck.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSemiCheck.DynamicColumnName = "";
             this.dgvSemiCheck.EnableHeadersVisualStyles = false;

@@ -130,10 +130,10 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             // Setting Checked raises CheckedChanged when the state changes, which disables the
             // matching pickers.
             this.cbCDateTime.Checked = false;
-            this.txtCUserCode.Text = string.Empty;
+            this.txtCUserCode.ClearControl();
             this.scbGoodsType.ClearValue();
             this.txtGoodsCode.Text = string.Empty;
-            this.txtGroutingUserCode.Text = string.Empty;
+            this.txtGroutingUserCode.ClearControl();
             this.cbGroutingDate.Checked = false;
             this.txtCDateTimeStart.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
             // End of today: midnight plus one day minus one second, for example 00:00:00 + 1 day −
@@ -151,11 +151,11 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             // The semi-check time box is the only range turned back on. This matches its designer
             // default (Checked = true), so a reset query is limited to today's semi-check time.
             this.cbSemiCheck.Checked = true;
-            this.txtSemiCheckUserCode.Text = string.Empty;
+            this.txtSemiCheckUserCode.ClearControl();
             this.dkRProcedureSearchBox.ClearControl();
             this.chkVYes.Checked = false;
             this.cbBackOutTime.Checked = false;
-            this.txtBackOutUserCode.Text = string.Empty;
+            this.txtBackOutUserCode.ClearControl();
             this.txtBarCode.Text = string.Empty;
             this.txtDefectCode.Text = string.Empty;
             this.dkSemiCheckDefectPositionSearchBox1.ClearControl();

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 
@@ -15,6 +16,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.DockPanel
     /// </summary>
     public class DockPanelBase : Form
     {
+        /// <summary>
+        /// 画面的数据集
+        /// </summary>
+        public DataSet DataSource { get; set; }
+
         /// <summary>
         /// 异步调用
         /// </summary>

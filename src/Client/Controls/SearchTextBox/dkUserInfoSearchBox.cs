@@ -30,10 +30,10 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox
             set { SelectWhere(IdColumn, value.ToString()); }
         }
 
-        /// <summary>选中的用户编码（逗号分隔）</summary>
+        /// <summary>选中的用户编码（逗号分隔）；没有选中时为空字符串</summary>
         public string UserCode
         {
-            get { return SelectedText(CodeColumn); }
+            get { return SelectedText(CodeColumn) ?? string.Empty; }
             set { SelectWhere(CodeColumn, value); }
         }
 
