@@ -332,7 +332,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     else
                     {
                         SearchProductionLineEntity se = new SearchProductionLineEntity();
-                        Result = (DataSet)this.DoAsync(() => { return SystemModuleProxy.Service.GetProdureList(se); });
+                        Result = SystemModuleProxy.Service.GetProdureList(se);
                         foreach (DataRow drPurview in Result.Tables[0].Rows)
                         {
                             idS.Append(drPurview["ProcedureID"].ToString() + ",");
