@@ -454,7 +454,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.dkproductionLineSearchBox.Enabled = true;
             this.dkproductionLineSearchBox.IsEnablePurview = false;
             this.dkproductionLineSearchBox.IsMustInput = false;
-            this.dkproductionLineSearchBox.IsEnablePurview = true;
+            this.dkproductionLineSearchBox.Ispurview = true;
             this.dkproductionLineSearchBox.Location = new System.Drawing.Point(6, 19);
             this.dkproductionLineSearchBox.Name = "dkproductionLineSearchBox";
             this.dkproductionLineSearchBox.ProductionLineCode = "";
