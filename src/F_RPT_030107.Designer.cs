@@ -169,7 +169,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.DDate,
             this.LogoCodeName});
             this.dgvRptProcedureDetail.ColumnTreeView = null;
-            this.dgvRptProcedureDetail.ContextMenuVisible = ((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.CanSelectAll | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.CanExport)));
+            this.dgvRptProcedureDetail.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvRptProcedureDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRptProcedureDetail.DynamicColumnName = "";
             this.dgvRptProcedureDetail.EnableHeadersVisualStyles = false;
@@ -875,7 +875,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.GoodsCode,
             this.overcount});
             this.dgvRptProcedure.ColumnTreeView = null;
-            this.dgvRptProcedure.ContextMenuVisible = ((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.CanSelectAll | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.CanExport)));
+            this.dgvRptProcedure.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvRptProcedure.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRptProcedure.DynamicColumnName = "";
             this.dgvRptProcedure.EnableHeadersVisualStyles = false;

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Client.CommonModule;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
-using Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
+using static Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
 using Brisalin.LANLEVO.PRD.Client.DataModels;
 using Brisalin.WinForm.Controls;
 using Brisalin.LANLEVO.PRD.WCF.Proxys;

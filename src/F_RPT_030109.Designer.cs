@@ -149,7 +149,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.groutinglinecode,
             this.GDate});
             this.dgvRptProcedureDetail.ColumnTreeView = null;
-            this.dgvRptProcedureDetail.ContextMenuVisible = ((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.ColumnAdaptive | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.ExportExcel)));
+            this.dgvRptProcedureDetail.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvRptProcedureDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRptProcedureDetail.DynamicColumnName = "";
             this.dgvRptProcedureDetail.EnableHeadersVisualStyles = false;
@@ -656,7 +656,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.GoodsCode,
             this.codecount});
             this.dgvRptProcedure.ColumnTreeView = null;
-            this.dgvRptProcedure.ContextMenuVisible = ((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.ColumnAdaptive | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.ExportExcel)));
+            this.dgvRptProcedure.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvRptProcedure.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRptProcedure.DynamicColumnName = "";
             this.dgvRptProcedure.EnableHeadersVisualStyles = false;

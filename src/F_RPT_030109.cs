@@ -385,10 +385,10 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 {
                     return ReportModuleProxy.Service.GetRPT030109SData(_rptse);
                 });
-                if (brData.Status == Constant.ServiceResultStatus.Successful)
+                if (brData.Status == Constant.ServiceResultStatus.Success)
                 {
                     // When there are no rows, the user sees a message and gets null back. A status
-                    // other than Successful returns null with no message.
+                    // other than Success returns null with no message.
                     if (brData.Data.Tables[0].Rows.Count == 0)
                     {
                         MessageBox.Show(Messages.MSG_CMN_I002, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -414,7 +414,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 {
                     return ReportModuleProxy.Service.GetRPT030109IData(_rptse);
                 });
-                if (brData.Status == Constant.ServiceResultStatus.Successful)
+                if (brData.Status == Constant.ServiceResultStatus.Success)
                 {
                     if (brData.Data.Tables[0].Rows.Count == 0)
                     {

@@ -185,7 +185,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.chkSemiCheckType.DataSource = null;
             this.chkSemiCheckType.DisplayMember = "ValidFlagName";
             this.chkSemiCheckType.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.chkSemiCheckType.LablePositionValue = Brisalin.LANLEVO.PRD.Basics.BaseControls.CheckedBoxListEx.LablePosition.LEFT;
+            this.chkSemiCheckType.LablePositionValue = Brisalin.LANLEVO.PRD.Basics.BaseControls.CheckedBoxListEx.LablePosition.Left;
             this.chkSemiCheckType.Location = new System.Drawing.Point(767, 28);
             this.chkSemiCheckType.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.chkSemiCheckType.Name = "chkSemiCheckType";
@@ -205,7 +205,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.chkReSemiCheckType.DataSource = null;
             this.chkReSemiCheckType.DisplayMember = "ValidFlagName";
             this.chkReSemiCheckType.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.chkReSemiCheckType.LablePositionValue = Brisalin.LANLEVO.PRD.Basics.BaseControls.CheckedBoxListEx.LablePosition.LEFT;
+            this.chkReSemiCheckType.LablePositionValue = Brisalin.LANLEVO.PRD.Basics.BaseControls.CheckedBoxListEx.LablePosition.Left;
             this.chkReSemiCheckType.Location = new System.Drawing.Point(767, 84);
             this.chkReSemiCheckType.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.chkReSemiCheckType.Name = "chkReSemiCheckType";
@@ -748,7 +748,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.rebadcount,
             this.renocountsum});
             this.dgvSemiCheck.ColumnTreeView = null;
-            this.dgvSemiCheck.ContextMenuVisible = (Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.CurrentCellCopy | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.SelectedCellsCopy));
+            this.dgvSemiCheck.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvSemiCheck.DynamicColumnName = "";
             this.dgvSemiCheck.EnableHeadersVisualStyles = false;
             this.dgvSemiCheck.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
