@@ -21,6 +21,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
         public ScreenFixture()
         {
+            // 替身与客户端在同一进程时，画面在 UI 线程上直接调用服务（不经 DoAsync），若线程有同步上下文，
+            // Mono 下偶尔等不到应答（60 秒超时）；所以控件不自动安装同步上下文，Open 时也清除测试框架的上下文
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             _host = ReportServerHost.Start();
             Client.Program.SignIn();
         }
@@ -60,6 +63,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         /// </summary>
         public static Form Open(MainForm main, string title)
         {
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             if (!main.Visible)
             {
                 main.Show();
