@@ -54,6 +54,23 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void TickedStatusesKeepTheirChecks()
+        {
+            Form screen = Ui.Open(Main, Title);
+            Ui.Get<C_DateTimePicker>(screen, "txtSemiCheckDateTimeStart").Value = new DateTime(2026, 11, 1);
+            Ui.Get<C_DateTimePicker>(screen, "txtSemiCheckDateTimeEnd").Value = new DateTime(2026, 12, 31);
+            C_ValidCheckedBoxList statuses = Ui.Get<C_ValidCheckedBoxList>(screen, "chkSemiCheckType");
+
+            statuses.SelectedValues = new object[] { 2 };
+            Ui.Click(screen, "btnSearch");
+            Assert.Equal(new[] { "G1001", "G1002" }, Grid.Values(screen, "dgvSemiCheck", "goodscode"));
+
+            statuses.SelectedValues = new object[] { 1, 3 };
+            Ui.Click(screen, "btnSearch");
+            Assert.Equal(new[] { "G1003" }, Grid.Values(screen, "dgvSemiCheck", "goodscode"));
+        }
+
+        [Fact]
         public void ClearConditionThenCloseAndReopen()
         {
             Form screen = Ui.Open(Main, Title);
