@@ -108,7 +108,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.groutinglinecode,
             this.groutingmouldcode});
             this.dgvMould.ColumnTreeView = null;
-            this.dgvMould.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.Init | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.Save;
+            this.dgvMould.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvMould.DynamicColumnName = "";
             this.dgvMould.EnableHeadersVisualStyles = false;
             this.dgvMould.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -257,7 +257,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.opgroutingmouldcode,
             this.operationRemarks});
             this.dgvTracking.ColumnTreeView = null;
-            this.dgvTracking.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.Init | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.Save;
+            this.dgvTracking.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvTracking.DynamicColumnName = "";
             this.dgvTracking.EnableHeadersVisualStyles = false;
             this.dgvTracking.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));

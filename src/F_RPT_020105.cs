@@ -135,9 +135,9 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                         return ReportModuleProxy.Service.DoRequest(cre);
                     });
 
-                    // Only a Normal status is shown. Tables[0] must hold the mould details and
+                    // Only a Success status is shown. Tables[0] must hold the mould details and
                     // Tables[1] its operation history, in that order.
-                    if (ser.Status == Constant.ServiceResultStatus.Normal)
+                    if (ser.Status == Constant.ServiceResultStatus.Success)
                     {
                         this.dgvMould.DataSource = ser.Data.Tables[0];
                         this.dgvTracking.DataSource = ser.Data.Tables[1];

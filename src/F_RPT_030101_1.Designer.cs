@@ -434,8 +434,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.产量,
             this.AccountDate});
             this.dgvReportModule.ColumnTreeView = null;
-            this.dgvReportModule.ContextMenuVisible = ((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)(((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.MenuCopy | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.MenuClear)
-            | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.MenuPaste)));
+            this.dgvReportModule.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvReportModule.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvReportModule.DynamicColumnName = "";
             this.dgvReportModule.EnableHeadersVisualStyles = false;
@@ -529,8 +528,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.createusercode,
             this.CreateUserName});
             this.dgvReportModuleDetail.ColumnTreeView = null;
-            this.dgvReportModuleDetail.ContextMenuVisible = ((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags)(((Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.MenuCopy | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.MenuClear)
-            | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.MenuPaste)));
+            this.dgvReportModuleDetail.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvReportModuleDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvReportModuleDetail.DynamicColumnName = "";
             this.dgvReportModuleDetail.EnableHeadersVisualStyles = false;

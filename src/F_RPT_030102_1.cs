@@ -208,7 +208,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.g1GOODSMODEL,
             this.barcount} );
             this.dgvScrapTotalModule.ColumnTreeView = null;
-            this.dgvScrapTotalModule.ContextMenuVisible = ( Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags ) ( ( ( Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.Export | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.Statistics ) ) );
+            this.dgvScrapTotalModule.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvScrapTotalModule.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvScrapTotalModule.DynamicColumnName = "";
             this.dgvScrapTotalModule.EnableHeadersVisualStyles = false;
@@ -407,7 +407,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.ISPUBLICBODY,
             this.SPECIALREPAIRFLAG} );
             this.dgvScrapTotalModuleDetail.ColumnTreeView = null;
-            this.dgvScrapTotalModuleDetail.ContextMenuVisible = ( Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags ) ( ( ( Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.Export | Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.Statistics ) ) );
+            this.dgvScrapTotalModuleDetail.ContextMenuVisible = Brisalin.LANLEVO.PRD.Basics.BaseControls.C_DataGridView.ContextMenuVisibleFlags.All;
             this.dgvScrapTotalModuleDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvScrapTotalModuleDetail.DynamicColumnName = "";
             this.dgvScrapTotalModuleDetail.EnableHeadersVisualStyles = false;
@@ -1799,11 +1799,20 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             _rptse.ProcedureIDS = _rptse1.ProcedureIDS;
             _rptse.ScrapDateStart = _rptse1.ScrapDateStart;
             _rptse.ScrapDateEnd = _rptse1.ScrapDateEnd;
+            _rptse.CTimeStart = _rptse1.CTimeStart;
+            _rptse.CTimeEnd = _rptse1.CTimeEnd;
+            _rptse.DTimeStart = _rptse1.DTimeStart;
+            _rptse.DTimeEnd = _rptse1.DTimeEnd;
+            _rptse.GTimeStart = _rptse1.GTimeStart;
+            _rptse.GTimeEnd = _rptse1.GTimeEnd;
+            _rptse.AuditTimeStart = _rptse1.AuditTimeStart;
+            _rptse.AuditTimeEnd = _rptse1.AuditTimeEnd;
             _rptse.ResponProcedureIDS = _rptse1.ResponProcedureIDS;
             _rptse.ResponUserIDS = _rptse1.ResponUserIDS;
             _rptse.CreatUser = _rptse1.CreatUser;
             _rptse.AuditUser = _rptse1.AuditUser;
             _rptse.SpecialRepairFlag = _rptse1.SpecialRepairFlag;
+            _rptse.ReFireFlag = _rptse1.ReFireFlag;
         }
         /// <summary>
         /// 获取汇总数据

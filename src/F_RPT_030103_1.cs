@@ -597,7 +597,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             //绑定窑炉编码列表
             ServiceResultEntity KilnCodeModuleResult = DoAsync<ServiceResultEntity>(delegate ()
             {
-                Byte beginflag = Convert.ToByte(Constant.ValueFlag.Invalid);
+                Byte beginflag = Convert.ToByte(Constant.ValueFlag.Valid);
                 return ReportModuleProxy.Service.GetKilnData(beginflag);
             });
             DataTable d = KilnCodeModuleResult.Data.Tables[0];

@@ -172,7 +172,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             scbGoods.ClearValue();
             scbGoodsType.ClearValue();
             dkUserInfoSearchBox.ClearControl();
-            dropKilnCode.Text = string.Empty;
+            dropKilnCode.SelectedValue = -99;
             txtKilnCarCode.Clear();
             txtKilnCarNumBegin.Clear();
             txtKilnCarNumEnd.Clear();
@@ -253,7 +253,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             try
             {
                 ServiceResultEntity resultData = DoAsync<ServiceResultEntity>(
-                    new DKAsyncMethod<ServiceResultEntity>(
+                    new Func<ServiceResultEntity>(
                         () =>
                         {
                             return ReportModuleProxy.Service.GetRPT030104SData(rptse);
@@ -261,7 +261,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                         )
                     );
 
-                if (resultData.Status == Constant.ServiceResultStatus.Successful)
+                if (resultData.Status == Constant.ServiceResultStatus.Success)
                 {
                     // Zero rows shows a message and returns null, so the grid stays empty. A
                     // non-successful status also returns null, but shows no message.
@@ -291,7 +291,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             try
             {
                 ServiceResultEntity resultData = DoAsync<ServiceResultEntity>(
-                    new DKAsyncMethod<ServiceResultEntity>(
+                    new Func<ServiceResultEntity>(
                         () =>
                         {
                             return ReportModuleProxy.Service.GetRPT030104IData(rptse);
@@ -299,7 +299,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                         )
                     );
 
-                if (resultData.Status == Constant.ServiceResultStatus.Successful)
+                if (resultData.Status == Constant.ServiceResultStatus.Success)
                 {
                     if (resultData.Data.Tables[0].Rows.Count <= 0)//如果返回的数据只有表头，没有数据，则直接退出，提示没有可用数据
                     {
@@ -327,7 +327,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             try
             {
                 ServiceResultEntity resultData = DoAsync<ServiceResultEntity>(
-                    new DKAsyncMethod<ServiceResultEntity>(
+                    new Func<ServiceResultEntity>(
                         () =>
                         {
                             return ReportModuleProxy.Service.GetRPT030104UData(rptse);
@@ -335,7 +335,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                         )
                     );
 
-                if (resultData.Status == Constant.ServiceResultStatus.Successful)
+                if (resultData.Status == Constant.ServiceResultStatus.Success)
                 {
                     if (resultData.Data.Tables[0].Rows.Count <= 0)//如果返回的数据只有表头，没有数据，则直接退出，提示没有可用数据
                     {
@@ -363,11 +363,11 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         private void BindPageKiln()
         {
             ServiceResultEntity GetColumnsOneData = DoAsync<ServiceResultEntity>(
-                new DKAsyncMethod<ServiceResultEntity>(
+                new Func<ServiceResultEntity>(
                     () =>
                     {
 
-                        byte flag = Convert.ToByte(Constant.ValueFlag.Main);
+                        byte flag = Convert.ToByte(Constant.ValueFlag.Valid);
                         return ReportModuleProxy.Service.GetKilnData(flag);
                     }
                 )
@@ -405,7 +405,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         private void BindPageKilnCar()
         {
             ServiceResultEntity serviceResult = DoAsync<ServiceResultEntity>(
-                new DKAsyncMethod<ServiceResultEntity>(
+                new Func<ServiceResultEntity>(
                     () =>
                     {
                         return ReportModuleProxy.Service.GetAllKilnCarInfo();

@@ -266,7 +266,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 var result = DoAsync(() => ReportModuleProxy.Service.GetRPT030105Data(rptse));
                 // A non-success status returns null without any message. An empty table shows the
                 // "no data" message and also returns null.
-                if (result.Status == Constant.ServiceResultStatus.Succeed)
+                if (result.Status == Constant.ServiceResultStatus.Success)
                 {
                     if (result.Data.Tables[0].Rows.Count > 0)
                     {
@@ -292,7 +292,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             try
             {
                 var result = DoAsync(() => ReportModuleProxy.Service.GetRPT030105IData(rptse));
-                if (result.Status == Constant.ServiceResultStatus.Succeed)
+                if (result.Status == Constant.ServiceResultStatus.Success)
                 {
                     if (result.Data.Tables[0].Rows.Count > 0)
                     {

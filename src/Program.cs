@@ -2,7 +2,10 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.Client.DataModels;
+using Brisalin.LANLEVO.PRD.WCF.DataModels;
+using Brisalin.LANLEVO.PRD.WCF.Proxys;
 
 namespace Brisalin.LANLEVO.PRD.Client
 {
@@ -17,6 +20,9 @@ namespace Brisalin.LANLEVO.PRD.Client
         [STAThread]
         public static void Main()
         {
+            // 不安装 WindowsFormsSynchronizationContext：Mono 上 UI 线程中的 WCF 同步调用会把后续处理排到
+            // 这个上下文里而偶尔等到超时（一分钟）
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             SignIn();
@@ -26,6 +32,7 @@ namespace Brisalin.LANLEVO.PRD.Client
         /// <summary>
         /// 替身登录：按设定（UserID, UserCode, UserName）登录用户。
         /// 登录验证不在此重建；权限数据为空表，不限制任何功能。
+        /// 系统数据（Constant.SysCacheTable 的各表）从服务器按表名的请求读入并缓存（服务器须已启动）。
         /// </summary>
         public static void SignIn()
         {
@@ -38,6 +45,15 @@ namespace Brisalin.LANLEVO.PRD.Client
             functionData.Columns.Add("ControlName", typeof(string));
             functionData.Columns.Add("FunctionCode", typeof(string));
 
+            DataSet systemParameterData = new DataSet();
+            foreach (Constant.SysCacheTable name in Enum.GetValues(typeof(Constant.SysCacheTable)))
+            {
+                ClientRequestEntity request = new ClientRequestEntity { NameSpace = "CMN", Name = name.ToString() };
+                DataTable table = ReportModuleProxy.Service.DoRequest(request).Data.Tables[0].Copy();
+                table.TableName = name.ToString();
+                systemParameterData.Tables.Add(table);
+            }
+
             LogInUserInfo.CurrentUser = new LogInUserInfo
             {
                 UserID = userID,
@@ -48,7 +64,8 @@ namespace Brisalin.LANLEVO.PRD.Client
                     UserID = userID,
                     UserRightData = userRightData,
                     FunctionData = functionData
-                }
+                },
+                SystemParameterData = systemParameterData
             };
         }
     }

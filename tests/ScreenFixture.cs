@@ -21,6 +21,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
         public ScreenFixture()
         {
+            // 与 Program.Main 相同：不安装 WindowsFormsSynchronizationContext（Mono 上 WCF 同步调用偶尔等到超时）
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             _host = ReportServerHost.Start();
             Client.Program.SignIn();
         }
@@ -167,6 +169,32 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 ((Button)control).PerformClick();
             }
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// 表格中各行某列的显示文字
+        /// </summary>
+        public static string[] Values(DataGridView grid, string column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].FormattedValue)).ToArray();
+        }
+
+        /// <summary>
+        /// 双击表格的一行：当前单元格移到该行，引发单元格的鼠标双击和双击事件
+        /// </summary>
+        public static void DoubleClick(DataGridView grid, int row)
+        {
+            DataGridViewCell cell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            grid.CurrentCell = cell;
+            MouseEventArgs mouse = new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0);
+            Invoke(grid, "OnCellMouseDoubleClick", new DataGridViewCellMouseEventArgs(cell.ColumnIndex, row, 0, 0, mouse));
+            Invoke(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(cell.ColumnIndex, row));
+            Application.DoEvents();
+        }
+
+        private static void Invoke(DataGridView grid, string method, EventArgs e)
+        {
+            typeof(DataGridView).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { e });
         }
     }
 }

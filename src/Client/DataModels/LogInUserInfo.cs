@@ -1,4 +1,5 @@
 using System.Data;
+using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 
 namespace Brisalin.LANLEVO.PRD.Client.DataModels
 {
@@ -23,6 +24,19 @@ namespace Brisalin.LANLEVO.PRD.Client.DataModels
 
         /// <summary>用户实体（权限数据）</summary>
         public UserEntity CurrentUserEntity { get; set; }
+
+        /// <summary>登录时缓存的系统数据（表名为 Constant.SysCacheTable 的成员名）</summary>
+        public DataSet SystemParameterData { get; set; }
+
+        /// <summary>
+        /// 登录时缓存的系统数据表
+        /// </summary>
+        /// <param name="name">表</param>
+        /// <returns>数据表</returns>
+        public DataTable GetSystemParameterByName(Constant.SysCacheTable name)
+        {
+            return SystemParameterData.Tables[name.ToString()];
+        }
     }
 
     /// <summary>
