@@ -26,7 +26,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Form screen = Ui.Open(Main, Title);
 
-            Assert.Equal(new[] { "1000003001", "1000003002" }, Search(screen, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30, 23, 59, 0)));
+            Assert.Equal(new[] { "1000003001", "1000003002", "2026110011", "2026110012", "2026110013" },
+                Search(screen, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30, 23, 59, 0)));
 
             Ui.Get<dkproductionLineSearchBox>(screen, "dkproductionLineSearchBox").ProductionLineID = 1;
             Ui.Get<dkProcedureSearchBox>(screen, "dkResponProcedureSearchBox").ProcedureIDS = "4,5";
