@@ -16,9 +16,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
     {
         private static string[] Search(Form screen)
         {
-            Ui.Click(screen, "btnSearch");
-            return Ui.Get<C_DataGridView>(screen, "dgvRptGroutingDaily").Rows.Cast<DataGridViewRow>()
-                .Select(r => r.Cells["Barcode"].Value.ToString()).ToArray();
+            return ReportGrid.Search(screen, "dgvRptGroutingDaily", "Barcode");
         }
 
         private Form OpenNovember()

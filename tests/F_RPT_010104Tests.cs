@@ -13,9 +13,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
     {
         private static string[] Search(Form screen)
         {
-            Ui.Click(screen, "btnSearch");
-            return Ui.Get<C_DataGridView>(screen, "dgvGroutingLine").Rows.Cast<DataGridViewRow>()
-                .Select(r => r.Cells["GroutingMouldCode"].Value.ToString()).ToArray();
+            return ReportGrid.Search(screen, "dgvGroutingLine", "GroutingMouldCode");
         }
 
         [Fact]

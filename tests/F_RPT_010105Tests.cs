@@ -17,9 +17,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
         private static string[] Search(Form screen)
         {
-            Ui.Click(screen, "btnSearch");
-            return Ui.Get<C_DataGridView>(screen, "dgvRptProcedure").Rows.Cast<DataGridViewRow>()
-                .Select(r => r.Cells["groutingmouldcode"].Value.ToString()).ToArray();
+            return ReportGrid.Search(screen, "dgvRptProcedure", "groutingmouldcode");
         }
 
         [Fact]

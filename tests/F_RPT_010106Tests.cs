@@ -14,9 +14,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
     {
         private static string[] Search(Form screen)
         {
-            Ui.Click(screen, "btnSearch");
-            return Ui.Get<C_DataGridView>(screen, "dgvRptProcedure").Rows.Cast<DataGridViewRow>()
-                .Select(r => r.Cells["goodscode"].Value.ToString()).ToArray();
+            return ReportGrid.Search(screen, "dgvRptProcedure", "goodscode");
         }
 
         [Fact]

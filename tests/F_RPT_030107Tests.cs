@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
@@ -9,31 +8,6 @@ using Xunit;
 
 namespace Brisalin.LANLEVO.PRD.Tests
 {
-    /// <summary>
-    /// 汇总表格的读取和行的双击（明细）
-    /// </summary>
-    internal static class Grid
-    {
-        public static string[] Values(Form screen, string grid, string column)
-        {
-            return Ui.Get<C_DataGridView>(screen, grid).Rows.Cast<DataGridViewRow>()
-                .Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
-        }
-
-        /// <summary>
-        /// 像用户一样双击第 index 行：该行成为当前行，表格收到双击
-        /// </summary>
-        public static void DoubleClick(Form screen, string grid, int index)
-        {
-            C_DataGridView view = Ui.Get<C_DataGridView>(screen, grid);
-            DataGridViewRow row = view.Rows[index];
-            view.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            typeof(DataGridView).GetMethod("OnCellMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view,
-                new object[] { new DataGridViewCellMouseEventArgs(view.CurrentCell.ColumnIndex, index, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)) });
-            Application.DoEvents();
-        }
-    }
-
     /// <summary>
     /// 工序交接数量汇总表
     /// </summary>
@@ -66,13 +40,13 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Assert.Equal("PL01", Ui.Get<dkproductionLineSearchBox>(screen, "dkproductionLineSearchBox").Text);
 
             Ui.Click(screen, "btnSearch");
-            Assert.Equal(new[] { "G1001", "G1001", "", "G1002" }, Grid.Values(screen, "dgvRptProcedure", "GoodsCode"));
+            Assert.Equal(new[] { "G1001", "G1001", "", "G1002" }, ReportGrid.Values(screen, "dgvRptProcedure", "GoodsCode"));
 
             Ui.Get<dkProcedureSearchBox>(screen, "dkProcedureSearchBox").ProcedureIDS = "3";
             Ui.Get<dkProcedureSearchBox>(screen, "dkHandOverProcedure").ProcedureIDS = "4";
             Ui.Get<dkproductionLineSearchBox>(screen, "dkproductionLineSearchBox").ClearControl();
             Ui.Click(screen, "btnSearch");
-            Assert.Equal(new[] { "G1003" }, Grid.Values(screen, "dgvRptProcedure", "GoodsCode"));
+            Assert.Equal(new[] { "G1003" }, ReportGrid.Values(screen, "dgvRptProcedure", "GoodsCode"));
         }
 
         [Fact]
@@ -83,7 +57,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
             Ui.Get<dkProcedureSearchBox>(screen, "dkProcedureSearchBox").ProcedureIDS = "1";
             Assert.Equal(new[] { Messages.MSG_CMN_I002 }, Ui.Answer(() => Ui.Click(screen, "btnSearch")));
-            Assert.Empty(Grid.Values(screen, "dgvRptProcedure", "GoodsCode"));
+            Assert.Empty(ReportGrid.Values(screen, "dgvRptProcedure", "GoodsCode"));
         }
 
         [Fact]
@@ -92,12 +66,12 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Form screen = Open("1", "2", new DateTime(2026, 11, 1));
             Ui.Click(screen, "btnSearch");
 
-            Grid.DoubleClick(screen, "dgvRptProcedure", 0);
+            Ui.DoubleClick(Ui.Get<C_DataGridView>(screen, "dgvRptProcedure"), 0);
             Assert.Equal(1, Ui.Get<TabControl>(screen, "tblReportModule").SelectedIndex);
-            Assert.Equal(new[] { "1100000001", "1100000002" }, Grid.Values(screen, "dgvRptProcedureDetail", "BarCode"));
+            Assert.Equal(new[] { "1100000001", "1100000002" }, ReportGrid.Values(screen, "dgvRptProcedureDetail", "BarCode"));
 
-            Grid.DoubleClick(screen, "dgvRptProcedure", 2);
-            Assert.Equal(new[] { "1100000001", "1100000002", "1100000003" }, Grid.Values(screen, "dgvRptProcedureDetail", "BarCode"));
+            Ui.DoubleClick(Ui.Get<C_DataGridView>(screen, "dgvRptProcedure"), 2);
+            Assert.Equal(new[] { "1100000001", "1100000002", "1100000003" }, ReportGrid.Values(screen, "dgvRptProcedureDetail", "BarCode"));
         }
 
         [Fact]
@@ -107,7 +81,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             TabControl tabs = Ui.Get<TabControl>(screen, "tblReportModule");
             tabs.SelectedIndex = 1;
             Ui.Click(screen, "btnSearch");
-            Assert.Equal(new[] { "1100000006" }, Grid.Values(screen, "dgvRptProcedureDetail", "BarCode"));
+            Assert.Equal(new[] { "1100000006" }, ReportGrid.Values(screen, "dgvRptProcedureDetail", "BarCode"));
 
             tabs.SelectedIndex = 0;
             Month(screen, new DateTime(2026, 11, 1));
@@ -117,8 +91,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Click(screen, "btnSearch");
             tabs.SelectedIndex = 0;
 
-            Grid.DoubleClick(screen, "dgvRptProcedure", 3);
-            Assert.Equal(new[] { "1100000004" }, Grid.Values(screen, "dgvRptProcedureDetail", "BarCode"));
+            Ui.DoubleClick(Ui.Get<C_DataGridView>(screen, "dgvRptProcedure"), 3);
+            Assert.Equal(new[] { "1100000004" }, ReportGrid.Values(screen, "dgvRptProcedureDetail", "BarCode"));
         }
 
         [Fact]

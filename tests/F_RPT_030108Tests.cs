@@ -31,12 +31,12 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Form screen = Ui.Open(Main, Title);
             Month(screen, new DateTime(2026, 11, 1));
             Ui.Click(screen, "btnSearch");
-            Assert.Equal(new[] { "G1001", "G1002", "G1003" }, Grid.Values(screen, "dgvRptProcedure", "goodscode"));
+            Assert.Equal(new[] { "G1001", "G1002", "G1003" }, ReportGrid.Values(screen, "dgvRptProcedure", "goodscode"));
 
             Ui.Get<C_TextBox>(screen, "txtUserCode").Text = "W001";
             Month(screen, new DateTime(2026, 12, 1));
             Ui.Click(screen, "btnSearch");
-            Assert.Equal(new[] { "G1004" }, Grid.Values(screen, "dgvRptProcedure", "goodscode"));
+            Assert.Equal(new[] { "G1004" }, ReportGrid.Values(screen, "dgvRptProcedure", "goodscode"));
         }
 
         [Fact]
@@ -48,7 +48,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Month(screen, new DateTime(2025, 1, 1));
 
             Assert.Equal(new[] { Messages.MSG_CMN_I002 }, Ui.Answer(() => Ui.Click(screen, "btnSearch")));
-            Assert.Empty(Grid.Values(screen, "dgvRptProcedure", "goodscode"));
+            Assert.Empty(ReportGrid.Values(screen, "dgvRptProcedure", "goodscode"));
         }
 
         [Fact]

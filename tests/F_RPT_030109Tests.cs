@@ -29,16 +29,16 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Form screen = Ui.Open(Main, Title);
             Month(screen, new DateTime(2026, 11, 1));
             Ui.Click(screen, "btnSearch");
-            Assert.Equal(new[] { "G1001", "G1001", "", "G1002" }, Grid.Values(screen, "dgvRptProcedure", "GoodsCode"));
+            Assert.Equal(new[] { "G1001", "G1001", "", "G1002" }, ReportGrid.Values(screen, "dgvRptProcedure", "GoodsCode"));
 
             Ui.Get<dkProcedureSearchBox>(screen, "dkProcedure").ProcedureIDS = "1";
             Month(screen, new DateTime(2026, 12, 1));
             Ui.Click(screen, "btnSearch");
-            Assert.Equal(new[] { "G1004" }, Grid.Values(screen, "dgvRptProcedure", "GoodsCode"));
+            Assert.Equal(new[] { "G1004" }, ReportGrid.Values(screen, "dgvRptProcedure", "GoodsCode"));
 
             Month(screen, new DateTime(2025, 1, 1));
             Assert.Equal(new[] { Messages.MSG_CMN_I002 }, Ui.Answer(() => Ui.Click(screen, "btnSearch")));
-            Assert.Empty(Grid.Values(screen, "dgvRptProcedure", "GoodsCode"));
+            Assert.Empty(ReportGrid.Values(screen, "dgvRptProcedure", "GoodsCode"));
         }
 
         [Fact]
@@ -49,15 +49,15 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Click(screen, "btnSearch");
             Month(screen, new DateTime(2026, 12, 1));
 
-            Grid.DoubleClick(screen, "dgvRptProcedure", 0);
+            Ui.DoubleClick(Ui.Get<C_DataGridView>(screen, "dgvRptProcedure"), 0);
             Assert.Equal(1, Ui.Get<TabControl>(screen, "tblReportModule").SelectedIndex);
-            Assert.Equal(new[] { "1100000011", "1100000012" }, Grid.Values(screen, "dgvRptProcedureDetail", "BarCode"));
+            Assert.Equal(new[] { "1100000011", "1100000012" }, ReportGrid.Values(screen, "dgvRptProcedureDetail", "BarCode"));
 
-            Grid.DoubleClick(screen, "dgvRptProcedure", 2);
-            Assert.Equal(new[] { "1100000011", "1100000012", "1100000013" }, Grid.Values(screen, "dgvRptProcedureDetail", "BarCode"));
+            Ui.DoubleClick(Ui.Get<C_DataGridView>(screen, "dgvRptProcedure"), 2);
+            Assert.Equal(new[] { "1100000011", "1100000012", "1100000013" }, ReportGrid.Values(screen, "dgvRptProcedureDetail", "BarCode"));
 
             Ui.Click(screen, "btnSearch");
-            Assert.Equal(new[] { "1100000015" }, Grid.Values(screen, "dgvRptProcedureDetail", "BarCode"));
+            Assert.Equal(new[] { "1100000015" }, ReportGrid.Values(screen, "dgvRptProcedureDetail", "BarCode"));
         }
 
         [Fact]

@@ -41,16 +41,16 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Form screen = Ui.Open(Main, Title);
             Month(screen, new DateTime(2026, 11, 1));
             Ui.Click(screen, "btnSearch");
-            Assert.Equal(new[] { "G1001", "G1002" }, Grid.Values(screen, "dgvSemiCheck", "goodscode"));
+            Assert.Equal(new[] { "G1001", "G1002" }, ReportGrid.Values(screen, "dgvSemiCheck", "goodscode"));
 
             Ui.Get<TextBox>(screen, "txtSemiCheckUserCode").Text = "C001";
             Month(screen, new DateTime(2026, 12, 1));
             Ui.Click(screen, "btnSearch");
-            Assert.Equal(new[] { "G1003" }, Grid.Values(screen, "dgvSemiCheck", "goodscode"));
+            Assert.Equal(new[] { "G1003" }, ReportGrid.Values(screen, "dgvSemiCheck", "goodscode"));
 
             Month(screen, new DateTime(2025, 1, 1));
             Assert.Equal(new[] { Messages.MSG_CMN_I002 }, Ui.Answer(() => Ui.Click(screen, "btnSearch")));
-            Assert.Empty(Grid.Values(screen, "dgvSemiCheck", "goodscode"));
+            Assert.Empty(ReportGrid.Values(screen, "dgvSemiCheck", "goodscode"));
         }
 
         [Fact]
@@ -63,11 +63,11 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
             statuses.SelectedValues = new object[] { 2 };
             Ui.Click(screen, "btnSearch");
-            Assert.Equal(new[] { "G1001", "G1002" }, Grid.Values(screen, "dgvSemiCheck", "goodscode"));
+            Assert.Equal(new[] { "G1001", "G1002" }, ReportGrid.Values(screen, "dgvSemiCheck", "goodscode"));
 
             statuses.SelectedValues = new object[] { 1, 3 };
             Ui.Click(screen, "btnSearch");
-            Assert.Equal(new[] { "G1003" }, Grid.Values(screen, "dgvSemiCheck", "goodscode"));
+            Assert.Equal(new[] { "G1003" }, ReportGrid.Values(screen, "dgvSemiCheck", "goodscode"));
         }
 
         [Fact]

@@ -19,7 +19,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Get<C_DateTimePicker>(screen, "txtTimeStart").Value = month;
             Ui.Get<C_DateTimePicker>(screen, "txtTimeEnd").Value = month.AddMonths(1).AddSeconds(-1);
             Ui.Click(screen, "btnSearch");
-            return Grid.Values(screen, "dgvPT", "TECDEPNAME").Zip(Grid.Values(screen, "dgvPT", "GOODSCODE"), (d, g) => d + g).ToArray();
+            return ReportGrid.Values(screen, "dgvPT", "TECDEPNAME").Zip(ReportGrid.Values(screen, "dgvPT", "GOODSCODE"), (d, g) => d + g).ToArray();
         }
 
         [Fact]

@@ -27,11 +27,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
             return screen;
         }
 
-        private static string[] Cells(Form screen, string grid, string column)
-        {
-            return Ui.Get<C_DataGridView>(screen, grid).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].FormattedValue)).ToArray();
-        }
-
         private static string[] Headers(List<C_DataGridView.HeaderCell> cells)
         {
             return cells.Select(c => c.Row + "/" + c.RowSpan + "," + c.FirstColumn + "-" + c.LastColumn + ":" + c.Text).ToArray();
@@ -42,15 +37,15 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Form screen = Search(Day, Day);
 
-            Assert.Equal(new[] { "坐便器", "洗面盆" }, Cells(screen, "dgvTQ", "g1goodstypename2"));
-            Assert.Equal(new[] { "98.5", "0.5", "10" }, Cells(screen, "dgvFR", "a2T1W1F1"));
-            Assert.Equal(new[] { "2.5" }, Cells(screen, "dgvDR", "a3T2DF1"));
-            Assert.Equal(new[] { "G1001", "G1002" }, Cells(screen, "dgvDL", "g4GoodsCode"));
+            Assert.Equal(new[] { "坐便器", "洗面盆" }, Ui.Values(Ui.Get<C_DataGridView>(screen, "dgvTQ"), "g1goodstypename2"));
+            Assert.Equal(new[] { "98.5", "0.5", "10" }, Ui.Values(Ui.Get<C_DataGridView>(screen, "dgvFR"), "a2T1W1F1"));
+            Assert.Equal(new[] { "2.5" }, Ui.Values(Ui.Get<C_DataGridView>(screen, "dgvDR"), "a3T2DF1"));
+            Assert.Equal(new[] { "G1001", "G1002" }, Ui.Values(Ui.Get<C_DataGridView>(screen, "dgvDL"), "g4GoodsCode"));
 
             Ui.Get<C_ComboBox>(screen, "dropKilnCode").SelectedValue = 2;
             Search(Day, Day.AddDays(1), screen);
-            Assert.Equal(new[] { "小便器" }, Cells(screen, "dgvTQ", "g1goodstypename2"));
-            Assert.Equal(new[] { "G1005" }, Cells(screen, "dgvDL", "g4GoodsCode"));
+            Assert.Equal(new[] { "小便器" }, Ui.Values(Ui.Get<C_DataGridView>(screen, "dgvTQ"), "g1goodstypename2"));
+            Assert.Equal(new[] { "G1005" }, Ui.Values(Ui.Get<C_DataGridView>(screen, "dgvDL"), "g4GoodsCode"));
         }
 
         [Fact]

@@ -16,11 +16,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
     {
         private static readonly DateTime Day = new DateTime(2026, 11, 10);
 
-        private static string[] Rows(Form screen, string grid, string column)
-        {
-            return Ui.Get<C_DataGridView>(screen, grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).ToArray();
-        }
-
         /// <summary>
         /// 按入窑时间（或出窑时间）的一天查询，返回各窑车的起始窑车
         /// </summary>
@@ -31,7 +26,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Get<C_DateTimePicker>(screen, prefix + "Begin").Value = day;
             Ui.Get<C_DateTimePicker>(screen, prefix + "End").Value = day.AddDays(1).AddMinutes(-1);
             Ui.Click(screen, "btnSearch");
-            return Rows(screen, "dgvKilnCarInfo", "mincode");
+            return ReportGrid.Values(screen, "dgvKilnCarInfo", "mincode");
         }
 
         [Fact]
@@ -40,13 +35,13 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Form screen = Ui.Open(Main, "成检产品预算分析表");
 
             Assert.Equal(new[] { "101", "104", "201" }, Search(screen, Day));
-            Assert.Equal(new[] { "G1001", "G1002", "G1003", "G1004" }, Rows(screen, "dgvKilnCarGoods", "goodscode"));
+            Assert.Equal(new[] { "G1001", "G1002", "G1003", "G1004" }, ReportGrid.Values(screen, "dgvKilnCarGoods", "goodscode"));
             Ui.Get<C_TXT_Digital>(screen, "txtKilnCarNumBegin").DataValue = 104;
             Assert.Equal(new[] { "104", "201" }, Search(screen, Day));
             Ui.Get<C_ComboBox>(screen, "dropKilnCode").SelectedValue = 2;
             Assert.Equal(new[] { "201" }, Search(screen, Day));
             Assert.Empty(Search(screen, new DateTime(2025, 1, 1)));
-            Assert.Empty(Rows(screen, "dgvKilnCarGoods", "goodscode"));
+            Assert.Empty(ReportGrid.Values(screen, "dgvKilnCarGoods", "goodscode"));
         }
 
         [Fact]
@@ -69,7 +64,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 Settings(screen, dialog =>
                 {
                     Assert.Equal("包装", Ui.Get<dkProcedureSearchBox>(dialog, "sbp103").ProcedureName);
-                    Assert.Equal("2880", Rows(dialog, "dgvDataTonnage", "TurnoverInterval")[0]);
+                    Assert.Equal("2880", ReportGrid.Values(dialog, "dgvDataTonnage", "TurnoverInterval")[0]);
                 });
             }
             finally

@@ -12,18 +12,13 @@ namespace Brisalin.LANLEVO.PRD.Tests
     /// </summary>
     public class F_RPT_040113Tests : ScreenTests
     {
-        private static string[] Rows(Form screen, string grid, string column)
-        {
-            return Ui.Get<C_DataGridView>(screen, grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).ToArray();
-        }
-
         private static string[] Search(Form screen, DateTime day, string size)
         {
             Ui.Get<C_DateTimePicker>(screen, "dtpAccountDateStart").Value = day;
             Ui.Get<C_DateTimePicker>(screen, "dtpAccountDateEnd").Value = day;
             Ui.Get<CmbComboBox>(screen, "cmbGoodsType2").Text = size;
             Ui.Click(screen, "btnSearch");
-            return Rows(screen, "dgvRpt", "g1pname");
+            return ReportGrid.Values(screen, "dgvRpt", "g1pname");
         }
 
         [Fact]
@@ -33,7 +28,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
             Assert.Equal(new[] { "成型", "施釉", "成型", "合计" }, Search(screen, new DateTime(2026, 11, 10), "全部"));
             Assert.Equal(new[] { "成型" }, Search(screen, new DateTime(2026, 11, 10), "小件"));
-            Assert.Equal(new[] { "洗面盆" }, Rows(screen, "dgvRpt", "g1goodstypename"));
+            Assert.Equal(new[] { "洗面盆" }, ReportGrid.Values(screen, "dgvRpt", "g1goodstypename"));
             Assert.Empty(Search(screen, new DateTime(2025, 1, 1), "全部"));
 
             Search(screen, new DateTime(2026, 11, 10), "大件");
@@ -41,7 +36,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             grid.CurrentCell = grid.Rows[1].Cells["g1pname"];
             grid.CurrentCell = grid.Rows[0].Cells["g1pname"];
             Application.DoEvents();
-            Assert.Equal(new[] { "D01", "D02" }, Rows(screen, "dgvD", "defectcode"));
+            Assert.Equal(new[] { "D01", "D02" }, ReportGrid.Values(screen, "dgvD", "defectcode"));
         }
     }
 }

@@ -16,9 +16,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
         private static string[] Search(Form screen)
         {
-            Ui.Click(screen, "btnSearch");
-            return Ui.Get<C_DataGridView>(screen, "dgvReportModule").Rows.Cast<DataGridViewRow>()
-                .Select(r => r.Cells["groutingmouldcode"].Value.ToString()).ToArray();
+            return ReportGrid.Search(screen, "dgvReportModule", "groutingmouldcode");
         }
 
         [Fact]

@@ -18,9 +18,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
         private static string[] Search(Form screen)
         {
-            Ui.Click(screen, "btnSearch");
-            return Ui.Get<C_DataGridView>(screen, "dgvProduction").Rows.Cast<DataGridViewRow>()
-                .Select(r => r.Cells["BarCode"].Value.ToString()).ToArray();
+            return ReportGrid.Search(screen, "dgvProduction", "BarCode");
         }
 
         [Fact]
