@@ -34,7 +34,7 @@ namespace Brisalin.WinForm.Controls
                 {
                     return null;
                 }
-                return new DateTime(base.Value.Year, base.Value.Month, 1);
+                return PeriodStart(base.Value);
             }
             set
             {
@@ -43,9 +43,17 @@ namespace Brisalin.WinForm.Controls
                     Checked = false;
                     return;
                 }
-                base.Value = new DateTime(value.Value.Year, value.Value.Month, 1);
+                base.Value = PeriodStart(value.Value);
                 Checked = true;
             }
+        }
+
+        /// <summary>
+        /// 日期所在期间（月）的第一天 0:00
+        /// </summary>
+        protected virtual DateTime PeriodStart(DateTime date)
+        {
+            return new DateTime(date.Year, date.Month, 1);
         }
     }
 }

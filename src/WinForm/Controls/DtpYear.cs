@@ -1,51 +1,26 @@
 using System;
-using System.Windows.Forms;
 
 namespace Brisalin.WinForm.Controls
 {
     /// <summary>
     /// 年选择：值为所选年的1月1日 0:00
     /// </summary>
-    public class DtpYear : DateTimePicker
+    public class DtpYear : DtpMonth
     {
         /// <summary>
         /// 构造方法
         /// </summary>
         public DtpYear()
         {
-            Format = DateTimePickerFormat.Custom;
             CustomFormat = "yyyy";
-            ShowUpDown = true;
         }
 
-        /// <summary>是否可以不选（显示复选框，不选时值为 null）</summary>
-        public bool AllowNull
+        /// <summary>
+        /// 日期所在年的1月1日 0:00
+        /// </summary>
+        protected override DateTime PeriodStart(DateTime date)
         {
-            get { return ShowCheckBox; }
-            set { ShowCheckBox = value; }
-        }
-
-        /// <summary>所选年的1月1日 0:00；可以不选且未选时为 null</summary>
-        public new DateTime? Value
-        {
-            get
-            {
-                if (AllowNull && !Checked)
-                {
-                    return null;
-                }
-                return new DateTime(base.Value.Year, 1, 1);
-            }
-            set
-            {
-                if (value == null)
-                {
-                    Checked = false;
-                    return;
-                }
-                base.Value = new DateTime(value.Value.Year, 1, 1);
-                Checked = true;
-            }
+            return new DateTime(date.Year, 1, 1);
         }
     }
 }
