@@ -77,21 +77,12 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
             string[] users = null;
             string label = null;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            Ui.Modal<S_CMN_020>(() => Ui.Click(screen, "tsbtnMissed"), dialog =>
             {
-                S_CMN_020 dialog = Application.OpenForms.OfType<S_CMN_020>().FirstOrDefault();
-                if (dialog != null && dialog.Visible && Ui.Get<C_DataGridView>(dialog, "dgvMissUser").Rows.Count > 0)
-                {
-                    timer.Stop();
-                    users = ReportGrid.Values(dialog, "dgvMissUser", "UserCode");
-                    label = Ui.Get<C_Label>(dialog, "lblMissUserCode").Text;
-                    dialog.Close();
-                }
-            };
-            timer.Start();
-            Ui.Click(screen, "tsbtnMissed");
-            timer.Dispose();
+                users = ReportGrid.Values(dialog, "dgvMissUser", "UserCode");
+                label = Ui.Get<C_Label>(dialog, "lblMissUserCode").Text;
+                dialog.Close();
+            }, dialog => Ui.Get<C_DataGridView>(dialog, "dgvMissUser").Rows.Count > 0);
 
             Assert.Equal(new[] { "C001", "C002" }, users);
             Assert.Equal("漏扫工号：C001,C002", label);

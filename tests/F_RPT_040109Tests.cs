@@ -118,35 +118,21 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         /// <summary>
-        /// 执行 action，其中出现的保存对话框里输入 path 并单击保存
+        /// 执行 action，其中出现的保存对话框里输入 path 并单击保存；单击得太早没有被接受时，对话框还开着，下次再输入并单击
         /// </summary>
         private static void SaveAs(string path, Action action)
         {
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
+            Ui.Watch("在保存对话框中输入 " + path + " 并保存", action, form =>
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                List<Control> controls = All(form).ToList();
+                ComboBox name = controls.OfType<ComboBox>().FirstOrDefault(c => c.Text.EndsWith(".xlsx"));
+                Button save = controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save");
+                if (name != null && save != null)
                 {
-                    List<Control> controls = All(form).ToList();
-                    ComboBox name = controls.OfType<ComboBox>().FirstOrDefault(c => c.Text.EndsWith(".xlsx"));
-                    Button save = controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save");
-                    if (name != null && save != null)
-                    {
-                        timer.Stop();
-                        name.Text = path;
-                        save.PerformClick();
-                    }
+                    name.Text = path;
+                    save.PerformClick();
                 }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
+            });
         }
 
         private static IEnumerable<Control> All(Control parent)

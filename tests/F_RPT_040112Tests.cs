@@ -83,43 +83,21 @@ namespace Brisalin.LANLEVO.PRD.Tests
         /// </summary>
         private static void Settings(Form screen, Action<Form> steps)
         {
-            Exception error = null;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            // 读入时等待服务器的期间计时器也会触发：等到表格绑定了数据（读入完成）
+            Ui.Modal<Form>(() => Ui.Click(screen, "tsbSetting"), dialog =>
             {
-                // 读入时等待服务器的期间计时器也会触发：等到表格绑定了数据（读入完成）
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "F_RPT_04011201" && f.Visible);
-                if (dialog == null || Ui.Get<C_DataGridView>(dialog, "dgvDataTonnage").DataSource == null)
-                {
-                    return;
-                }
-                timer.Stop();
                 try
                 {
                     steps(dialog);
                 }
-                catch (Exception ex)
+                finally
                 {
-                    error = ex;
+                    if (dialog.Visible)
+                    {
+                        dialog.Close();
+                    }
                 }
-                if (dialog.Visible)
-                {
-                    dialog.Close();
-                }
-            };
-            timer.Start();
-            try
-            {
-                Ui.Click(screen, "tsbSetting");
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-            if (error != null)
-            {
-                throw new Exception("设置画面中的步骤失败", error);
-            }
+            }, dialog => dialog.Name == "F_RPT_04011201" && Ui.Get<C_DataGridView>(dialog, "dgvDataTonnage").DataSource != null, "设置画面");
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
@@ -81,8 +82,11 @@ namespace Brisalin.LANLEVO.PRD.Tests
             {
                 main.Show();
             }
-            Menu(main, title).PerformClick();
-            Application.DoEvents();
+            Watch("打开画面「" + title + "」", () =>
+            {
+                Menu(main, title).PerformClick();
+                Application.DoEvents();
+            });
             return main.MdiChildren.Single(f => f.Text == title && f.Visible);
         }
 
@@ -106,69 +110,70 @@ namespace Brisalin.LANLEVO.PRD.Tests
             }
             ToolStripMenuItem menu = Menu(main, title);
             Form dialog = (Form)((Type)menu.Tag).GetProperty("Instance").GetValue(null);
-            Exception error = null;
-            EventHandler shown = null;
-            shown = (s, e) =>
+            bool shown = false;
+            EventHandler onShown = (s, e) => shown = true;
+            dialog.Shown += onShown;
+            try
             {
-                dialog.Shown -= shown;
-                dialog.BeginInvoke(new Action(() =>
+                Modal<Form>(menu.PerformClick, d =>
                 {
                     try
                     {
-                        steps(dialog);
+                        steps(d);
                     }
-                    catch (Exception ex)
+                    finally
                     {
-                        error = ex;
+                        if (d.Visible)
+                        {
+                            Answer(d.Close, DialogResult.No);
+                        }
                     }
-                    if (dialog.Visible)
-                    {
-                        Answer(dialog.Close, DialogResult.No);
-                    }
-                }));
-            };
-            dialog.Shown += shown;
-            menu.PerformClick();
-            if (error != null)
+                }, d => d == dialog && shown, "对话框「" + title + "」");
+            }
+            finally
             {
-                throw new Exception("对话框中的步骤失败", error);
+                dialog.Shown -= onShown;
             }
         }
 
         /// <summary>
-        /// 执行 open，期间打开 T 类型的模态画面时对其执行 steps；steps 没有关闭它时取消关闭
+        /// 执行 open，期间打开的 T 类型模态画面 ready 时对其执行一次 steps；steps 没有关闭它时取消关闭
         /// </summary>
-        public static void Modal<T>(Action open, Action<T> steps) where T : Form
+        public static void Modal<T>(Action open, Action<T> steps, Func<T, bool> ready = null, string what = null) where T : Form
         {
-            Exception error = null;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            what = what ?? "模态画面 " + typeof(T).Name;
+            T done = null;
+            Watch("打开" + what + "并执行其中的步骤", open, form =>
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (dialog == null)
+                if (done != null)
+                {
+                    // 模态循环开始前设的结果会被清除：还开着就再设
+                    if (form == done && form.DialogResult == DialogResult.None)
+                    {
+                        form.DialogResult = DialogResult.Cancel;
+                    }
+                    return;
+                }
+                if (!(form is T dialog) || (ready != null && !ready(dialog)))
                 {
                     return;
                 }
-                timer.Stop();
+                done = dialog;
                 try
                 {
                     steps(dialog);
                 }
-                catch (Exception ex)
+                finally
                 {
-                    error = ex;
+                    if (dialog.Visible && dialog.DialogResult == DialogResult.None)
+                    {
+                        dialog.DialogResult = DialogResult.Cancel;
+                    }
                 }
-                if (dialog.DialogResult == DialogResult.None)
-                {
-                    dialog.DialogResult = DialogResult.Cancel;
-                }
-            };
-            timer.Start();
-            open();
-            timer.Dispose();
-            if (error != null)
+            });
+            if (done == null)
             {
-                throw new Exception("模态画面中的步骤失败", error);
+                throw new Exception(what + "没有打开");
             }
         }
 
@@ -178,13 +183,76 @@ namespace Brisalin.LANLEVO.PRD.Tests
         public static List<string> Answer(Action action, DialogResult answer = DialogResult.OK)
         {
             List<string> messages = new List<string>();
+            HashSet<Form> answered = new HashSet<Form>();
+            Watch("应答其间的消息框", action, box =>
+            {
+                if (box.GetType().Name != "MessageBoxForm")
+                {
+                    return;
+                }
+                if (answered.Add(box))
+                {
+                    messages.Add(Describe(box));
+                }
+                // 模态循环开始前设的结果会被清除：每次都设
+                box.DialogResult = answer;
+            });
+            return messages;
+        }
+
+        /// <summary>
+        /// 一次操作的时限
+        /// </summary>
+        public static readonly TimeSpan Limit = TimeSpan.FromSeconds(60);
+
+        /// <summary>
+        /// 执行 action 直到它返回，期间每 100 毫秒对其间打开的各可见窗体执行 step。
+        /// 到时限还没返回时，关闭其间打开的窗体，测试以 what 和开着的窗体失败
+        /// </summary>
+        public static void Watch(string what, Action action, Action<Form> step = null)
+        {
+            HashSet<Form> before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            Stopwatch clock = Stopwatch.StartNew();
+            string late = null;
+            bool stepping = false;
+            Exception error = null;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                List<Form> opened = Application.OpenForms.Cast<Form>().Where(f => f.Visible && !before.Contains(f)).ToList();
+                if (late != null || clock.Elapsed > Limit)
                 {
-                    messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                    box.DialogResult = answer;
+                    // 到时限后每次都关闭其间打开的窗体（关闭时又打开的消息框也一样），直到 action 返回
+                    late = late ?? string.Join("、", opened.Select(Describe));
+                    foreach (Form form in Enumerable.Reverse(opened))
+                    {
+                        if (form.Modal)
+                        {
+                            form.DialogResult = DialogResult.Cancel;
+                        }
+                        else
+                        {
+                            form.Close();
+                        }
+                    }
+                    return;
+                }
+                if (step == null || stepping || error != null)
+                {
+                    return;
+                }
+                stepping = true;
+                try
+                {
+                    opened.ForEach(step);
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+                finally
+                {
+                    stepping = false;
                 }
             };
             timer.Start();
@@ -196,7 +264,23 @@ namespace Brisalin.LANLEVO.PRD.Tests
             {
                 timer.Dispose();
             }
-            return messages;
+            if (late != null)
+            {
+                throw new TimeoutException(string.Format("{0} 秒内没有结束：{1}；这时开着：{2}", Limit.TotalSeconds, what, late == "" ? "（无）" : late));
+            }
+            if (error != null)
+            {
+                throw new Exception(what + "：步骤失败", error);
+            }
+        }
+
+        /// <summary>
+        /// 窗体的说明：消息框为其消息，其他为类型名和标题
+        /// </summary>
+        private static string Describe(Form form)
+        {
+            FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            return text != null ? (string)text.GetValue(form) : form.GetType().Name + "「" + form.Text + "」";
         }
 
         /// <summary>
@@ -213,15 +297,18 @@ namespace Brisalin.LANLEVO.PRD.Tests
         public static void Click(Form form, string name)
         {
             object control = form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-            if (control is ToolStripButton item)
+            Watch("单击「" + name + "」", () =>
             {
-                item.PerformClick();
-            }
-            else
-            {
-                ((Button)control).PerformClick();
-            }
-            Application.DoEvents();
+                if (control is ToolStripButton item)
+                {
+                    item.PerformClick();
+                }
+                else
+                {
+                    ((Button)control).PerformClick();
+                }
+                Application.DoEvents();
+            });
         }
 
         /// <summary>
@@ -240,9 +327,12 @@ namespace Brisalin.LANLEVO.PRD.Tests
             DataGridViewCell cell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             grid.CurrentCell = cell;
             MouseEventArgs mouse = new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0);
-            Invoke(grid, "OnCellMouseDoubleClick", new DataGridViewCellMouseEventArgs(cell.ColumnIndex, row, 0, 0, mouse));
-            Invoke(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(cell.ColumnIndex, row));
-            Application.DoEvents();
+            Watch("双击「" + grid.Name + "」的第 " + row + " 行", () =>
+            {
+                Invoke(grid, "OnCellMouseDoubleClick", new DataGridViewCellMouseEventArgs(cell.ColumnIndex, row, 0, 0, mouse));
+                Invoke(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(cell.ColumnIndex, row));
+                Application.DoEvents();
+            });
         }
 
         private static void Invoke(DataGridView grid, string method, EventArgs e)
