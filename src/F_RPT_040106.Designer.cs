@@ -188,7 +188,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 {
                     return null;
                 }
-                int? RptSProcedureID = Convert.IsDBNull(_selectedItem["SProcedureID"]) ? (int?)null : Convert.ToInt32(_selectedItem["SProcedureID"]);
+                int? RptSProcedureID = Convert.ToInt32(_selectedItem["SProcedureID"]);
                 _repProcedure.RptSProcedureID = RptSProcedureID;
                 if (!this.dropKilnCode.Text.Equals("全部"))
                 {

@@ -58,15 +58,12 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
-        public void SourceWithoutSourceProcedureReportsTheErrorAndListsNothing()
+        public void PostKilnSamplingSourceListsItsOwnRows()
         {
             Form screen = Ui.Open(Main, Title);
-            string[] rows = null;
+            Search(screen, 1, new DateTime(2026, 11, 12));
 
-            var messages = Ui.Answer(() => rows = Search(screen, 3, new DateTime(2026, 11, 12)));
-
-            Assert.Contains("处理：btnSearch_Click", messages.Single());
-            Assert.Empty(rows);
+            Assert.Equal(new[] { "G1004" }, Search(screen, 3, new DateTime(2026, 11, 12)));
         }
     }
 }

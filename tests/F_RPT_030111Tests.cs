@@ -29,7 +29,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Assert.Equal("成型工段", Ui.Get<C_ComboBox>(screen, "cboPT").Text);
 
             Assert.Equal(new[] { "成型车间G1001", "成型车间G1002" }, Search(screen, 1, new DateTime(2026, 11, 1)));
-            Assert.Equal(9 + 2, Ui.Get<C_DataGridView>(screen, "dgvPT").Columns.Count);
+            Assert.Equal(9 + 1, Ui.Get<C_DataGridView>(screen, "dgvPT").Columns.Count);
             Assert.Equal(new[] { "施釉车间G1001" }, Search(screen, 2, new DateTime(2026, 11, 1)));
             Assert.Equal(new[] { "成型车间G1003" }, Search(screen, 1, new DateTime(2026, 12, 1)));
         }

@@ -34,8 +34,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Assert.Equal(new[] { "坐便器", "洗面盆" }, Search(screen, 0, "dgvSemi", "gt2name"));
 
             DataGridViewColumn[] added = Ui.Get<C_DataGridView>(screen, "dgvSemi").Columns.Cast<DataGridViewColumn>().Where(c => c.Tag != null).ToArray();
-            Assert.Equal(new[] { "注浆", "修坯", "施釉" }, added.Take(3).Select(c => c.DataPropertyName));
-            Assert.All(added.Take(3), c => Assert.Equal("N0", c.DefaultCellStyle.Format));
+            // 只有报表的列：替身为条件而带的列不在应答中
+            Assert.Equal(new[] { "注浆", "修坯", "施釉" }, added.Select(c => c.DataPropertyName));
+            Assert.All(added, c => Assert.Equal("N0", c.DefaultCellStyle.Format));
         }
 
         [Fact]

@@ -33,9 +33,16 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Get<TextBox>(screen, "txtDefectCode").Text = "D01";
             Ui.Get<CheckBox>(screen, "chkOutKilnNum").Checked = false;
             Assert.Equal(new[] { "D01  350" }, Search(screen));
+        }
+
+        [Fact]
+        public void PostKilnSamplingSourceListsOnlyItsRows()
+        {
+            Form screen = Ui.Open(Main, Title);
 
             Ui.Get<ComboBox>(screen, "dropRptProcedure").SelectedValue = 3;
-            Assert.Equal(new[] { "D01  350", "D01  180" }, Search(screen));
+
+            Assert.Equal(new[] { "D02 坐便器 60" }, Search(screen));
         }
     }
 }

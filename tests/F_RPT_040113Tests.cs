@@ -38,5 +38,15 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Application.DoEvents();
             Assert.Equal(new[] { "D01", "D02" }, ReportGrid.Values(screen, "dgvD", "defectcode"));
         }
+
+        [Fact]
+        public void TheDetailOfTheOnlyResultRowShowsRightAfterTheSearch()
+        {
+            Form screen = Ui.Open(Main, "各工艺质量表");
+
+            Assert.Equal(new[] { "成型" }, Search(screen, new DateTime(2026, 11, 10), "小件"));
+
+            Assert.Equal(new[] { "D01" }, ReportGrid.Values(screen, "dgvD", "defectcode"));
+        }
     }
 }

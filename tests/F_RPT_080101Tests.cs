@@ -14,8 +14,16 @@ namespace Brisalin.LANLEVO.PRD.Tests
     {
         private const string Title = "历史模具明细表";
 
+        /// <summary>
+        /// 开始、结束注浆日期都为 2026年10月至12月，查询后返回各行的模具编码
+        /// </summary>
         private static string[] Search(Form screen)
         {
+            foreach (string range in new[] { "", "2" })
+            {
+                Ui.Get<C_DateTimePicker>(screen, "dtpAccountDateStart" + range).Value = new DateTime(2026, 10, 1);
+                Ui.Get<C_DateTimePicker>(screen, "dtpAccountDateEnd" + range).Value = new DateTime(2026, 12, 31);
+            }
             return ReportGrid.Search(screen, "dgvReportModule", "groutingmouldcode");
         }
 

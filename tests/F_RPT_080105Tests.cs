@@ -16,8 +16,13 @@ namespace Brisalin.LANLEVO.PRD.Tests
     {
         private const string Title = "工序产量明细表";
 
+        /// <summary>
+        /// 以 2026年11月为操作时间查询，返回各行的条码
+        /// </summary>
         private static string[] Search(Form screen)
         {
+            Ui.Get<DateTimePicker>(screen, "dtpStartTime").Value = new DateTime(2026, 11, 1);
+            Ui.Get<DateTimePicker>(screen, "dtpEndTime").Value = new DateTime(2026, 11, 30, 23, 59, 59);
             return ReportGrid.Search(screen, "dgvProduction", "BarCode");
         }
 
@@ -34,6 +39,16 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Assert.Equal(new[] { "2026110104", "2026110105" }, Search(screen));
             Assert.Equal(2, ((DockPanelBase)screen).DataSource.Tables[0].Rows.Count);
             Assert.True(Ui.Get<C_Button>(screen, "btnSearch").Enabled);
+        }
+
+        [Fact]
+        public void OrganizationPickDropsTheOtherOrganisationsRows()
+        {
+            Form screen = Ui.Open(Main, Title);
+
+            Ui.Get<ScbOrganization>(screen, "scbOrganization").SearchedPKMember = 3;
+
+            Assert.Equal(new[] { "2026110104", "2026110105" }, Search(screen));
         }
 
         [Fact]

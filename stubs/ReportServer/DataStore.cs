@@ -20,7 +20,7 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
     /// 与列同名的条件保留值相等的行（文字列：包含该值）；
     /// 逗号分隔的值（与列同名，或复数名 XxxIDS、Xxxs）保留列（XxxID、Xxx）的值在其中的行；
     /// XxxStart/Begin/From（或 StartXxx/BeginXxx/FromXxx）和 XxxEnd/To（或 EndXxx/ToXxx）是列 Xxx 的上下限；
-    /// 没有对应列的条件不适用。
+    /// 没有对应列的条件不适用。架构中标为 msprop:Condition="true" 的列只用于条件，筛选后从应答中去掉。
     /// 请求的条件是 Properties 和 Request（JSON）中的各项。
     /// 带数据的请求是保存：其行更新到同名（去掉 Set/Save）的数据中，之后的查询显示变更。
     /// </summary>
@@ -120,6 +120,11 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
                     {
                         table.Rows.Remove(row);
                     }
+                }
+                // 只为条件而带的列（架构中 msprop:Condition="true"）不在应答中：真正的服务器只应答报表的列
+                foreach (DataColumn column in table.Columns.Cast<DataColumn>().Where(c => "true".Equals(c.ExtendedProperties["Condition"])).ToList())
+                {
+                    table.Columns.Remove(column);
                 }
             }
             result.AcceptChanges();

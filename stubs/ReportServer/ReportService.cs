@@ -22,7 +22,58 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
             {
                 KilnOutTime();
             }
-            return DataStore.Request(request);
+            ServiceResultEntity result = DataStore.Request(request);
+            if (request.Name == "R040113" && result.Data.Tables[0].Rows.Count > 0)
+            {
+                result.Data.Tables.Add(FirstRowDefects(request, result.Data.Tables[0].Rows[0]));
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 各工艺质量表（R040113）的第二个表：第一个汇总行的缺陷明细（R040113D，条件同画面选行时的明细请求）
+        /// </summary>
+        private static DataTable FirstRowDefects(ClientRequestEntity request, DataRow first)
+        {
+            Dictionary<string, object> conditions = new Dictionary<string, object>(request.Properties);
+            foreach (string name in new[] { "pcode", "pname", "gtcode2" })
+            {
+                conditions[name] = first[name];
+            }
+            return DataStore.Query("R040113D", conditions).Tables[0].Copy();
+        }
+
+        /// <summary>
+        /// 工序产量分析（GetRPT040102SData）：数据中每个产品的每个工序一行（工序、产量），
+        /// 应答为每个产品一行，生产线的每个工序（GetRptProductionLineProcedures）一列产量
+        /// </summary>
+        private static ServiceResultEntity ProcedureColumns(ServiceResultEntity result, int? productionLineID)
+        {
+            string[] products = { "产品类别", "产品编号", "规格", "釉色类别" };
+            DataTable answer = new DataTable(result.Data.Tables[0].TableName);
+            foreach (string name in products)
+            {
+                answer.Columns.Add(name);
+            }
+            foreach (DataRow procedure in Result(nameof(GetRptProductionLineProcedures), productionLineID).Data.Tables[0].Rows)
+            {
+                if (!answer.Columns.Contains(procedure["Procedurename"].ToString()))
+                {
+                    answer.Columns.Add(procedure["Procedurename"].ToString(), typeof(int));
+                }
+            }
+            foreach (IGrouping<string, DataRow> product in result.Data.Tables[0].Rows.Cast<DataRow>().GroupBy(r => string.Join("\t", products.Select(p => r[p]))))
+            {
+                DataRow row = answer.Rows.Add(products.Select(p => product.First()[p]).ToArray());
+                foreach (DataRow output in product.Where(r => answer.Columns.Contains(r["工序"].ToString())))
+                {
+                    string procedure = output["工序"].ToString();
+                    row[procedure] = (row[procedure] == DBNull.Value ? 0 : (int)row[procedure]) + (int)output["产量"];
+                }
+            }
+            result.Data = new DataSet();
+            result.Data.Tables.Add(answer);
+            return result;
         }
 
         /// <summary>
@@ -78,7 +129,7 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
         public ServiceResultEntity GetRPT030111IData() => Result(nameof(GetRPT030111IData));
         public ServiceResultEntity GetRPT030111SData(RPT030111_SE se) => Result(nameof(GetRPT030111SData), se);
         public ServiceResultEntity GetRPT040101SData(RPT040101_SE se) => Result(nameof(GetRPT040101SData), se);
-        public ServiceResultEntity GetRPT040102SData(RPT040102_SE se) => Result(nameof(GetRPT040102SData), se);
+        public ServiceResultEntity GetRPT040102SData(RPT040102_SE se) => ProcedureColumns(Result(nameof(GetRPT040102SData), se), se.ProductionLineID);
         public ServiceResultEntity GetRPT040103SData(RPT040103_SE se) => Result(nameof(GetRPT040103SData), se);
         public ServiceResultEntity GetRPT040104SData(RPT040104_SE se) => Result(nameof(GetRPT040104SData), se);
         public ServiceResultEntity GetRPT040105SData(RPT040105_SE se) => Result(nameof(GetRPT040105SData), se);
