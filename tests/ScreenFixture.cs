@@ -147,8 +147,12 @@ namespace Brisalin.LANLEVO.PRD.Tests
             {
                 if (done != null)
                 {
-                    // 模态循环开始前设的结果会被清除：还开着就再设
-                    if (form == done && form.DialogResult == DialogResult.None)
+                    // 步骤之后的消息框是关闭时的确认：答“否”（不保存）。模态循环开始前设的结果会被清除：还开着就再设
+                    if (IsMessageBox(form))
+                    {
+                        form.DialogResult = DialogResult.No;
+                    }
+                    else if (form == done && form.DialogResult == DialogResult.None)
                     {
                         form.DialogResult = DialogResult.Cancel;
                     }
@@ -186,7 +190,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             HashSet<Form> answered = new HashSet<Form>();
             Watch("应答其间的消息框", action, box =>
             {
-                if (box.GetType().Name != "MessageBoxForm")
+                if (!IsMessageBox(box))
                 {
                     return;
                 }
@@ -222,13 +226,14 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 List<Form> opened = Application.OpenForms.Cast<Form>().Where(f => f.Visible && !before.Contains(f)).ToList();
                 if (late != null || clock.Elapsed > Limit)
                 {
-                    // 到时限后每次都关闭其间打开的窗体（关闭时又打开的消息框也一样），直到 action 返回
+                    // 到时限后每次都关闭其间打开的窗体（关闭时又打开的消息框也一样），直到 action 返回；
+                    // 消息框答“否”，这样“是否保存”之类的确认也让窗体关闭
                     late = late ?? string.Join("、", opened.Select(Describe));
                     foreach (Form form in Enumerable.Reverse(opened))
                     {
                         if (form.Modal)
                         {
-                            form.DialogResult = DialogResult.Cancel;
+                            form.DialogResult = IsMessageBox(form) ? DialogResult.No : DialogResult.Cancel;
                         }
                         else
                         {
@@ -272,6 +277,14 @@ namespace Brisalin.LANLEVO.PRD.Tests
             {
                 throw new Exception(what + "：步骤失败", error);
             }
+        }
+
+        /// <summary>
+        /// 是否为消息框（MessageBox.Show 打开的窗体）
+        /// </summary>
+        private static bool IsMessageBox(Form form)
+        {
+            return form.GetType().Name == "MessageBoxForm";
         }
 
         /// <summary>

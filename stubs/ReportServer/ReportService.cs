@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.ServiceModel;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
 using Brisalin.LANLEVO.PRD.WCF.DataModels.PMModule;
 using Brisalin.LANLEVO.PRD.WCF.Proxys;
@@ -10,8 +11,10 @@ using Brisalin.LANLEVO.PRD.WCF.Proxys;
 namespace Brisalin.LANLEVO.PRD.ReportServer
 {
     /// <summary>
-    /// 各服务契约的实现：每个操作按其名（请求则按请求名）从数据文件应答
+    /// 各服务契约的实现：每个操作按其名（请求则按请求名）从数据文件应答。
+    /// 不在启动时的同步上下文中处理请求：与客户端同一进程时，画面线程上的直接调用不会等待画面线程自己
     /// </summary>
+    [ServiceBehavior(UseSynchronizationContext = false)]
     public class ReportService : IReportModuleService, ISystemModuleService, IPCModuleService, IPMModuleService
     {
         #region 报表服务
