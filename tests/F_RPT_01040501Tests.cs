@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
@@ -75,6 +76,38 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     .Single(r => !r.IsNewRow && Convert.ToInt32(r.Cells["id"].Value) == 1);
                 Assert.Equal("坯体干重", row.Cells["name"].Value);
                 Assert.Equal(9, Convert.ToInt32(row.Cells["displayno"].Value));
+            });
+        }
+
+        [Fact]
+        public void DeleteKeyKeepsALoadedValue()
+        {
+            Ui.OpenDialog(Main, Title, dialog =>
+            {
+                C_DataGridView grid = Ui.Get<C_DataGridView>(dialog, "dgvData");
+                string[] names = Names(dialog);
+                grid.Focus();
+                grid.CurrentCell = grid.Rows[0].Cells["name"];
+                grid.Rows[0].Selected = true;
+
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
+
+                Assert.Equal(names, Names(dialog));
+            });
+        }
+
+        [Fact]
+        public void ARowWithAnEmptiedNameCannotBeLeft()
+        {
+            Ui.OpenDialog(Main, Title, dialog =>
+            {
+                C_DataGridView grid = Ui.Get<C_DataGridView>(dialog, "dgvData");
+
+                Edit(dialog, 2, "name", "");
+
+                Assert.Equal(2, Convert.ToInt32(grid.CurrentRow.Cells["id"].Value));
+                Assert.Equal(string.Format(Messages.MSG_CMN_W005, "单值名称"), grid.CurrentRow.ErrorText);
+                Edit(dialog, 2, "name", "釉层厚度");
             });
         }
 

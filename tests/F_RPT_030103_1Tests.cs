@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
+using Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox;
 using Xunit;
 
 namespace Brisalin.LANLEVO.PRD.Tests
@@ -40,6 +41,19 @@ namespace Brisalin.LANLEVO.PRD.Tests
             string[] rows = null;
             Assert.Equal(new[] { Messages.MSG_CMN_I002 }, Ui.Answer(() => rows = Search(screen, 1, new DateTime(2025, 1, 1))));
             Assert.Empty(rows);
+        }
+
+        [Fact]
+        public void TheFirstSearchCoversEveryLineTheBoxOpensWith()
+        {
+            Form screen = Ui.Open(Main, Title);
+            Assert.Equal("PL01,PL02,PL03", Ui.Get<dkproductionLineSearchBox>(screen, "dkproductionLineSearchBox").Text);
+            Ui.Get<C_DateTimePicker>(screen, "dtpOutDateStart").Value = new DateTime(2026, 11, 1);
+            Ui.Get<C_DateTimePicker>(screen, "dtpOutDateEnd").Value = new DateTime(2026, 12, 31, 23, 59, 0);
+
+            Ui.Click(screen, "btnSearch");
+
+            Assert.Equal(new[] { "G1001", "G1002", "小计", "G1005" }, Ui.Values(Ui.Get<C_DataGridView>(screen, "dgvRptProcedure"), "GoodsCode"));
         }
 
         [Fact]

@@ -41,6 +41,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Assert.Equal(new[] { "98.5", "0.5", "10" }, Ui.Values(Ui.Get<C_DataGridView>(screen, "dgvFR"), "a2T1W1F1"));
             Assert.Equal(new[] { "2.5" }, Ui.Values(Ui.Get<C_DataGridView>(screen, "dgvDR"), "a3T2DF1"));
             Assert.Equal(new[] { "G1001", "G1002" }, Ui.Values(Ui.Get<C_DataGridView>(screen, "dgvDL"), "g4GoodsCode"));
+            // 排行榜的空单元格显示列的 NullValue
+            Assert.Equal(new[] { "4", "0" }, Ui.Values(Ui.Get<C_DataGridView>(screen, "dgvDL"), "a4T2"));
 
             Ui.Get<C_ComboBox>(screen, "dropKilnCode").SelectedValue = 2;
             Search(Day, Day.AddDays(1), screen);
@@ -104,7 +106,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 Assert.Equal(new[] { "扣罚金额", "10", "10", "12", "12", "20", "15" }, Row(fr, 6));
                 string[] merged = Enumerable.Range(0, fr.NumMergedRegions).Select(i => fr.GetMergedRegion(i).FormatAsString()).ToArray();
                 Assert.Subset(new HashSet<string>(merged), new HashSet<string> { "B2:E2", "B3:C3", "F3:F4", "B6:E6", "B7:C7" });
-                Assert.Equal(new[] { "G1002", "80", "76", "95.00 %", "3", "" }, Row(book.GetSheet("产品质量排行榜"), 3));
+                Assert.Equal(new[] { "G1002", "80", "76", "95.00 %", "3", "0" }, Row(book.GetSheet("产品质量排行榜"), 3));
             }
             finally
             {

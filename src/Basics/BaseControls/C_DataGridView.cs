@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
@@ -347,6 +348,9 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
 
         #region 行的验证
 
+        /// <summary>当前行换到别的行以来有单元格的值变了</summary>
+        private bool _currentRowEdited;
+
         /// <summary>
         /// 当前行换到别的行时验证并提交原来的行（Mono 不引发 RowValidating/RowValidated）：
         /// 行验证被取消时留在原来的行；否则把该行的编辑提交到数据源后引发 RowValidated
@@ -391,7 +395,76 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             {
                 row.EndEdit();
             }
+            _currentRowEdited = false;
             OnRowValidated(new DataGridViewCellEventArgs(CurrentCellAddress.X, rowIndex));
+            return true;
+        }
+
+        #endregion
+
+        #region Mono 的差异
+
+        /// <summary>
+        /// 当前行是否有还没提交到数据源的编辑（Mono 的 IsCurrentRowDirty 只看当前单元格，单元格编辑结束后即为 false）
+        /// </summary>
+        public new bool IsCurrentRowDirty
+        {
+            get { return base.IsCurrentRowDirty || _currentRowEdited; }
+        }
+
+        /// <summary>
+        /// 当前行单元格的值变了：记下，直到该行通过验证
+        /// </summary>
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.RowIndex == CurrentCellAddress.Y)
+            {
+                _currentRowEdited = true;
+            }
+            base.OnCellValueChanged(e);
+        }
+
+        /// <summary>
+        /// 空值（DBNull）的单元格与 .NET 一样显示列样式的 NullValue（Mono 显示空文字；
+        /// 合并样式时行的默认样式的空 NullValue 还会盖过列的 NullValue）
+        /// </summary>
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            object nullValue = e.CellStyle.NullValue as string == string.Empty && e.ColumnIndex >= 0 ? Columns[e.ColumnIndex].DefaultCellStyle.NullValue : e.CellStyle.NullValue;
+            if (!e.FormattingApplied && (e.Value == null || e.Value == DBNull.Value) && nullValue is string text && text.Length > 0)
+            {
+                e.Value = text;
+                e.FormattingApplied = true;
+            }
+        }
+
+        /// <summary>
+        /// Delete 键：选中的各行先引发可以取消的 UserDeletingRow，删除后引发 UserDeletedRow（Mono 的 Delete 键不引发这些事件）
+        /// </summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Delete || IsCurrentCellInEditMode || !AllowUserToDeleteRows)
+            {
+                return base.ProcessDataGridViewKey(e);
+            }
+            foreach (DataGridViewRow row in SelectedRows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList())
+            {
+                DataGridViewRowCancelEventArgs deleting = new DataGridViewRowCancelEventArgs(row);
+                OnUserDeletingRow(deleting);
+                if (!deleting.Cancel)
+                {
+                    if (row.DataBoundItem is DataRowView bound)
+                    {
+                        bound.Delete();
+                    }
+                    else
+                    {
+                        Rows.Remove(row);
+                    }
+                    OnUserDeletedRow(new DataGridViewRowEventArgs(row));
+                }
+            }
             return true;
         }
 

@@ -121,10 +121,10 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
             get { return SelectedText(IdColumn); }
         }
 
-        /// <summary>选中的第一行的ID；没有选中时为 null</summary>
+        /// <summary>选中一行时其ID；没有选中或选中多行时为 null</summary>
         protected int? SelectedId
         {
-            get { return _selected.Length == 0 ? (int?)null : Convert.ToInt32(_selected[0][IdColumn]); }
+            get { return _selected.Length == 1 ? Convert.ToInt32(_selected[0][IdColumn]) : (int?)null; }
         }
 
         #endregion
@@ -167,7 +167,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
         }
 
         /// <summary>
-        /// 选中某列的值在 values（逗号分隔）中的行；values 为空时清除选择
+        /// 选中某列的值在 values（逗号分隔）中的行（从代码设定的列表全部保持，单选的框也一样）；values 为空时清除选择
         /// </summary>
         protected void SelectWhere(string column, string values)
         {
@@ -177,15 +177,15 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
                 return;
             }
             HashSet<string> keys = new HashSet<string>(values.Split(',').Select(s => s.Trim()), StringComparer.OrdinalIgnoreCase);
-            Select(Rows().Where(r => keys.Contains(r[column].ToString())));
+            Select(Rows().Where(r => keys.Contains(r[column].ToString())), true);
         }
 
         /// <summary>
-        /// 选中这些行，输入框显示其显示列
+        /// 选中这些行（单选的框中用户的选择只保持一行），输入框显示其显示列
         /// </summary>
-        protected void Select(IEnumerable<DataRow> rows)
+        protected void Select(IEnumerable<DataRow> rows, bool whole = false)
         {
-            _selected = Multiple ? rows.ToArray() : rows.Take(1).ToArray();
+            _selected = Multiple || whole ? rows.ToArray() : rows.Take(1).ToArray();
             _text.Text = SelectedText(DisplayColumn) ?? string.Empty;
         }
 
@@ -203,6 +203,11 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
         /// </summary>
         private void ApplyText()
         {
+            // 输入框仍显示选中的行时（如只是经过了输入框）保持选择
+            if (_text.Text == (SelectedText(DisplayColumn) ?? string.Empty))
+            {
+                return;
+            }
             if (_text.Text.Trim().Length == 0)
             {
                 ClearSelection();

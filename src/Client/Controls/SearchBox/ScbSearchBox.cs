@@ -52,7 +52,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls.SearchBox
         }
 
         /// <summary>
-        /// 选中的（第一行的）ID；没有选中时为 0。设为 0 时清除选择
+        /// 选中一行时的ID；没有选中或选中多行时为 0。设为 0 时清除选择
         /// </summary>
         public int SearchedPKMember
         {

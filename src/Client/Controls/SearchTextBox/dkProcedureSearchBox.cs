@@ -24,7 +24,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox
             set { SelectWhere(IdColumn, value); }
         }
 
-        /// <summary>选中的（第一个）工序ID</summary>
+        /// <summary>选中一个时的工序ID；没有选中或选中多个时为 null</summary>
         public int? ProcedureID
         {
             get { return SelectedId; }

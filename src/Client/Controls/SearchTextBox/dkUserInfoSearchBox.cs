@@ -23,7 +23,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox
             set { SelectWhere(IdColumn, value); }
         }
 
-        /// <summary>选中的（第一个）用户ID</summary>
+        /// <summary>选中一个时的用户ID；没有选中或选中多个时为 null</summary>
         public int? UserID
         {
             get { return SelectedId; }

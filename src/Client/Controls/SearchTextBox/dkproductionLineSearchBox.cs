@@ -24,7 +24,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox
             set { SelectWhere(IdColumn, value); }
         }
 
-        /// <summary>选中的（第一个）生产线ID</summary>
+        /// <summary>选中一条时的生产线ID；没有选中或选中多条时为 null</summary>
         public int? ProductionLineID
         {
             get { return SelectedId; }
