@@ -37,14 +37,17 @@ namespace Brisalin.LANLEVO.PRD.Tests
         public void SearchListsTheHandOversOfTheChosenStepsAndLine()
         {
             Form screen = Open("1", "2", new DateTime(2026, 11, 1));
-            Assert.Equal("PL01", Ui.Get<dkproductionLineSearchBox>(screen, "dkproductionLineSearchBox").Text);
+            dkproductionLineSearchBox lines = Ui.Get<dkproductionLineSearchBox>(screen, "dkproductionLineSearchBox");
+            Assert.Equal("PL01,PL02,PL03", lines.Text);
 
+            lines.ProductionLineID = 1;
             Ui.Click(screen, "btnSearch");
             Assert.Equal(new[] { "G1001", "G1001", "", "G1002" }, ReportGrid.Values(screen, "dgvRptProcedure", "GoodsCode"));
 
             Ui.Get<dkProcedureSearchBox>(screen, "dkProcedureSearchBox").ProcedureIDS = "3";
             Ui.Get<dkProcedureSearchBox>(screen, "dkHandOverProcedure").ProcedureIDS = "4";
-            Ui.Get<dkproductionLineSearchBox>(screen, "dkproductionLineSearchBox").ClearControl();
+            // 画面打开时的所有生产线：不限生产线
+            lines.ProductionLineIDS = "1,2,3";
             Ui.Click(screen, "btnSearch");
             Assert.Equal(new[] { "G1003" }, ReportGrid.Values(screen, "dgvRptProcedure", "GoodsCode"));
         }

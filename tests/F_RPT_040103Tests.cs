@@ -31,11 +31,11 @@ namespace Brisalin.LANLEVO.PRD.Tests
             ComboBox kiln = Ui.Get<ComboBox>(screen, "dropKilnCode");
             Assert.Equal(new[] { "全部", "K01", "K02" }, ((DataTable)kiln.DataSource).Rows.Cast<DataRow>().Select(r => r["KilnCode"]));
 
-            Assert.Equal(new[] { "G1001 K01", "G1002 K02" }, Search(screen));
+            Assert.Equal(new[] { "G1001 K01", "G1002 K02", "G1003 K01" }, Search(screen));
             kiln.SelectedValue = 2;
             Assert.Equal(new[] { "G1002 K02" }, Search(screen));
             kiln.SelectedIndex = 0;
-            Assert.Equal(new[] { "G1001 K01", "G1002 K02" }, Search(screen));
+            Assert.Equal(new[] { "G1001 K01", "G1002 K02", "G1003 K01" }, Search(screen));
 
             Ui.Get<ComboBox>(screen, "dropRptProcedure").SelectedValue = 3;
             Assert.Equal(new[] { "G1004 K01" }, Search(screen));

@@ -29,7 +29,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Form screen = Ui.Open(Main, Title);
             DateTime day = new DateTime(2026, 11, 3);
 
-            Assert.Equal(new[] { "G1001 300", "G1002 160" }, Search(screen, day));
+            Assert.Equal(new[] { "G1001 300", "G1002 160", "G1003 120" }, Search(screen, day));
             Ui.Get<ScbGroutingLine>(screen, "scbGroutingLine").SearchedPKMember = 2;
             Assert.Equal(new[] { "G1002 160" }, Search(screen, day));
             Ui.Get<ComboBox>(screen, "dropRptProcedure").SelectedValue = 3;

@@ -27,9 +27,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Form screen = Ui.Open(Main, Title);
 
-            Assert.Equal(new[] { "K01 300", "K02 160" }, Search(screen));
+            Assert.Equal(new[] { "K01 300", "K02 160", "K01 120" }, Search(screen));
             Ui.Get<ComboBox>(screen, "dropKilnCode").SelectedValue = 1;
-            Assert.Equal(new[] { "K01 300" }, Search(screen));
+            Assert.Equal(new[] { "K01 300", "K01 120" }, Search(screen));
         }
 
         [Fact]
@@ -47,7 +47,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
             both.Checked = false;
             Assert.False(procedures.Enabled);
-            Assert.Equal(new[] { "K01 300", "K02 160" }, Search(screen));
+            Assert.Equal(new[] { "K01 300", "K02 160", "K01 120" }, Search(screen));
         }
     }
 }

@@ -30,11 +30,12 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Form screen = Ui.Open(Main, Title);
             DateTime day = new DateTime(2026, 11, 3);
 
-            Assert.Equal(new[] { "连体坐便器 注浆 120", "连体坐便器 交坯 120", "挂墙式洗面盆 注浆 80" }, Search(screen, day));
+            // 画面打开时检索框中是用户的所有生产线：第一次查询不限生产线
+            Assert.Equal(new[] { "连体坐便器 注浆 120", "连体坐便器 交坯 120", "挂墙式洗面盆 注浆 80", "蹲便器 注浆 60" }, Search(screen, day));
             Ui.Get<dkProcedureSearchBox>(screen, "dkProcedureSearchBox").ProcedureIDS = "1";
             Ui.Get<ScbGoodsType>(screen, "scbGoodsType").SearchedPKMember = 11;
             Ui.Get<CheckBox>(screen, "chkspecialrepairflag").Checked = true;
-            Assert.Equal(new[] { "连体坐便器 注浆 115" }, Search(screen, day));
+            Assert.Equal(new[] { "连体坐便器 注浆 115", "蹲便器 注浆 60" }, Search(screen, day));
             Ui.Get<dkproductionLineSearchBox>(screen, "dkproductionLineSearchBox").ProductionLineID = 2;
             Assert.Equal(new[] { "蹲便器 注浆 60" }, Search(screen, day));
 

@@ -37,8 +37,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
         public void Dispose()
         {
-            Main.Close();
-            _host.Close();
+            // 关闭时画面的确认答“否”；替身在时限内停止，测试进程才能结束
+            Ui.Answer(Main.Close, DialogResult.No);
+            _host.Close(TimeSpan.FromSeconds(10));
         }
     }
 
