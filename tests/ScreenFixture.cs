@@ -124,6 +124,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     }
                     finally
                     {
+                        // 在这里关闭并应答确认：只靠 Modal 设 DialogResult 时，Mono 在模态循环结束时问的“是否保存”没有被应答
                         if (d.Visible)
                         {
                             Answer(d.Close, DialogResult.No);

@@ -58,12 +58,10 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
             {
                 answer.Columns.Add(name);
             }
-            foreach (DataRow procedure in Result(nameof(GetRptProductionLineProcedures), productionLineID).Data.Tables[0].Rows)
+            DataTable procedures = Result(nameof(GetRptProductionLineProcedures), productionLineID).Data.Tables[0];
+            foreach (string procedure in procedures.Rows.Cast<DataRow>().Select(r => r["Procedurename"].ToString()).Distinct())
             {
-                if (!answer.Columns.Contains(procedure["Procedurename"].ToString()))
-                {
-                    answer.Columns.Add(procedure["Procedurename"].ToString(), typeof(int));
-                }
+                answer.Columns.Add(procedure, typeof(int));
             }
             foreach (IGrouping<string, DataRow> product in result.Data.Tables[0].Rows.Cast<DataRow>().GroupBy(r => string.Join("\t", products.Select(p => r[p]))))
             {
