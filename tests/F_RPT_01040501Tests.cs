@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -36,6 +37,77 @@ namespace Brisalin.LANLEVO.PRD.Tests
             grid.EditingControl.Text = text;
             grid.CurrentCell = grid.Rows[row.Index == 0 ? 1 : 0].Cells["name"];
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// 像用户一样单击表格的单元格（按下、放开、单击）
+        /// </summary>
+        private static void Click(C_DataGridView grid, int row, string column)
+        {
+            Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns[column].Index, row, false);
+            MouseEventArgs mouse = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            foreach (string method in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+            {
+                typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { mouse });
+            }
+            Application.DoEvents();
+        }
+
+        private static int RowOf(C_DataGridView grid, int id)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow && Convert.ToInt32(r.Cells["id"].Value) == id).Index;
+        }
+
+        [Fact]
+        public void ANameTypedIntoTheNewRowIsAddedAsNormalAndSavedOnce()
+        {
+            Ui.OpenDialog(Main, Title, dialog =>
+            {
+                C_DataGridView grid = Ui.Get<C_DataGridView>(dialog, "dgvData");
+                int order = grid.NewRowIndex + 1;
+                grid.Focus();
+                Click(grid, grid.NewRowIndex, "name");
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "新单值";
+                Click(grid, 0, "name");
+
+                DataGridViewRow added = grid.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow && "新单值".Equals(r.Cells["name"].Value));
+                Assert.Equal(true, added.Cells["ValueFlag"].Value);
+                Assert.Equal(order, Convert.ToInt32(added.Cells["displayno"].Value));
+                Assert.Equal(new[] { string.Format(Messages.MSG_CMN_I001, "单值名", "保存") }, Ui.Answer(() => Ui.Click(dialog, "btnSave")));
+            });
+
+            Ui.OpenDialog(Main, Title, dialog => Assert.Single(Names(dialog), n => n == "新单值"));
+        }
+
+        [Fact]
+        public void AnUntickedValueIsHiddenAndSavedAsStopped()
+        {
+            Ui.OpenDialog(Main, Title, dialog =>
+            {
+                C_DataGridView grid = Ui.Get<C_DataGridView>(dialog, "dgvData");
+                grid.Focus();
+                Click(grid, RowOf(grid, 3), "ValueFlag");
+                Click(grid, 0, "name");
+
+                Assert.DoesNotContain("烧成温度", Names(dialog));
+                Assert.Equal(0, grid.CurrentCellAddress.Y);
+                Ui.Answer(() => Ui.Click(dialog, "btnSave"));
+            });
+
+            Ui.OpenDialog(Main, Title, dialog =>
+            {
+                C_DataGridView grid = Ui.Get<C_DataGridView>(dialog, "dgvData");
+                Assert.DoesNotContain("烧成温度", Names(dialog));
+                Ui.Get<C_CheckBox>(dialog, "chkDisplayDisabledData").Checked = true;
+                Assert.Equal(false, grid.Rows[RowOf(grid, 3)].Cells["ValueFlag"].Value);
+
+                // 恢复：其他测试按“正常”的数据
+                grid.Focus();
+                Click(grid, RowOf(grid, 3), "ValueFlag");
+                Click(grid, 0, "name");
+                Ui.Answer(() => Ui.Click(dialog, "btnSave"));
+            });
         }
 
         [Fact]

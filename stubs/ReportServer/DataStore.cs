@@ -160,19 +160,27 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
                 foreach (DataTable sent in data.Tables)
                 {
                     DataTable table = stored.Tables[sent.TableName] ?? stored.Tables[0];
-                    if (table.PrimaryKey.Length == 0)
+                    // 没有主键的数据只为合并以第一列为主键，之后恢复（应答中的表不带主键，客户端的新行可以没有ID）
+                    bool keyed = table.PrimaryKey.Length > 0;
+                    if (!keyed)
                     {
                         table.PrimaryKey = new[] { table.Columns[0] };
                     }
                     DataColumn key = table.PrimaryKey[0];
                     DataTable rows = sent.Copy();
                     rows.TableName = table.TableName;
+                    long next = table.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[key])).DefaultIfEmpty(0).Max();
                     foreach (DataRow row in rows.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added && r[key.ColumnName] == DBNull.Value))
                     {
-                        row[key.ColumnName] = table.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[key])).DefaultIfEmpty(0).Max() + 1;
+                        row[key.ColumnName] = ++next;
                     }
                     table.Merge(rows, false, MissingSchemaAction.Ignore);
                     table.AcceptChanges();
+                    if (!keyed)
+                    {
+                        table.PrimaryKey = new DataColumn[0];
+                        key.AllowDBNull = true;
+                    }
                 }
             }
         }

@@ -351,17 +351,64 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// <summary>当前行换到别的行以来有单元格的值变了</summary>
         private bool _currentRowEdited;
 
+        /// <summary>正在提交的行：提交使其离开绑定的视图时 Mono 移动当前单元格</summary>
+        private DataGridViewRow _committingRow;
+
+        /// <summary>绑定的新行的单元格编辑刚结束：Mono 接着把当前单元格移到新的占位行，这一次不移动</summary>
+        private bool _newRowEditEnded;
+
+        /// <summary>正在取消绑定的新行：其间 Mono 移到占位行（会再开始一个新行）的各次都不移动</summary>
+        private bool _cancellingNewRow;
+
+        /// <summary>提交使目标行移了位置时其原来的行号：Mono 随后按它选择，改为当前行</summary>
+        private int _shiftedFrom = -1;
+
         /// <summary>
         /// 当前行换到别的行时验证并提交原来的行（Mono 不引发 RowValidating/RowValidated）：
-        /// 行验证被取消时留在原来的行；否则把该行的编辑提交到数据源后引发 RowValidated
+        /// 行验证被取消时留在原来的行；提交使行离开视图时移到目标行的新位置。
+        /// 绑定的新行的编辑结束后和取消时，Mono 移到占位行的那次不移动，当前单元格留在该行
         /// </summary>
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
-            if (CurrentCellAddress.Y >= 0 && rowIndex != CurrentCellAddress.Y && !ValidateRow(CurrentCellAddress.Y))
+            int current = CurrentCellAddress.Y;
+            if (_committingRow != null && rowIndex != current)
+            {
+                // 提交中的行离开视图：只离开该行（没有当前单元格），目标由提交之后的移动决定
+                if (current >= 0 && Rows[current] == _committingRow)
+                {
+                    base.SetCurrentCellAddressCore(-1, -1, setAnchorCellAddress, false, false);
+                }
+                return false;
+            }
+            if ((_newRowEditEnded || _cancellingNewRow) && rowIndex >= 0 && rowIndex == NewRowIndex && rowIndex != current)
+            {
+                _newRowEditEnded = false;
+                return false;
+            }
+            _newRowEditEnded = false;
+            if (current < 0 || rowIndex == current || _cancellingNewRow)
+            {
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
+            DataGridViewRow target = rowIndex >= 0 ? Rows[rowIndex] : null;
+            if (!ValidateRow(current) || (target != null && target.Index < 0))
             {
                 return false;
             }
-            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            int requested = rowIndex;
+            rowIndex = target != null ? target.Index : rowIndex;
+            // 离开没有编辑的新行：Mono 取消它
+            _cancellingNewRow = IsAddingRow(CurrentCellAddress.Y);
+            try
+            {
+                bool moved = base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+                _shiftedFrom = rowIndex != requested ? requested : -1;
+                return moved;
+            }
+            finally
+            {
+                _cancellingNewRow = false;
+            }
         }
 
         /// <summary>
@@ -377,7 +424,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 行的验证：提交单元格的编辑，引发 RowValidating；未被取消时把行的编辑提交到数据源，引发 RowValidated
+        /// 行的验证：提交单元格的编辑，引发 RowValidating；未被取消时把行的编辑提交到数据源，引发 RowValidated。
+        /// 没有编辑的新行不提交（Mono 离开时取消它）
         /// </summary>
         private bool ValidateRow(int rowIndex)
         {
@@ -385,19 +433,152 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             {
                 return rowIndex >= Rows.Count;
             }
-            DataGridViewCellCancelEventArgs validating = new DataGridViewCellCancelEventArgs(CurrentCellAddress.X, rowIndex);
+            int columnIndex = CurrentCellAddress.X;
+            DataGridViewCellCancelEventArgs validating = new DataGridViewCellCancelEventArgs(columnIndex, rowIndex);
             OnRowValidating(validating);
             if (validating.Cancel)
             {
                 return false;
             }
-            if (Rows[rowIndex].DataBoundItem is DataRowView row && row.IsEdit)
+            if (Rows[rowIndex].DataBoundItem is DataRowView row && row.IsEdit && (_currentRowEdited || !row.IsNew))
             {
-                row.EndEdit();
+                bool added = row.IsNew;
+                _committingRow = Rows[rowIndex];
+                try
+                {
+                    row.EndEdit();
+                }
+                finally
+                {
+                    _committingRow = null;
+                }
+                // 提交新行后 Mono 为同一项目再加一行表格行：去掉视图的行数以外的（占位行除外）
+                while (added && Rows.Count - (AllowUserToAddRows ? 1 : 0) > row.DataView.Count)
+                {
+                    Rows.Remove(Rows[row.DataView.Count]);
+                }
             }
             _currentRowEdited = false;
-            OnRowValidated(new DataGridViewCellEventArgs(CurrentCellAddress.X, rowIndex));
+            OnRowValidated(new DataGridViewCellEventArgs(columnIndex, rowIndex));
             return true;
+        }
+
+        /// <summary>
+        /// 选择单元格：提交使目标行移了位置时选择其新位置的单元格
+        /// </summary>
+        protected override void SetSelectedCellCore(int columnIndex, int rowIndex, bool selected)
+        {
+            base.SetSelectedCellCore(columnIndex, ShiftedRowIndex(rowIndex, selected), selected);
+        }
+
+        /// <summary>
+        /// 选择行：提交使目标行移了位置时选择其新位置的行
+        /// </summary>
+        protected override void SetSelectedRowCore(int rowIndex, bool selected)
+        {
+            base.SetSelectedRowCore(ShiftedRowIndex(rowIndex, selected), selected);
+        }
+
+        /// <summary>
+        /// 移动后按原来的行号选择目标行时，改为当前行（只一次）
+        /// </summary>
+        private int ShiftedRowIndex(int rowIndex, bool selected)
+        {
+            if (!selected || rowIndex != _shiftedFrom)
+            {
+                return rowIndex;
+            }
+            _shiftedFrom = -1;
+            return CurrentCellAddress.Y;
+        }
+
+        /// <summary>
+        /// 该行是否为还没提交的绑定的新行
+        /// </summary>
+        private bool IsAddingRow(int rowIndex)
+        {
+            return rowIndex >= 0 && rowIndex < Rows.Count && Rows[rowIndex].DataBoundItem is DataRowView row && row.IsNew;
+        }
+
+        /// <summary>
+        /// 进入占位行：Mono 开始新行但不引发 DefaultValuesNeeded，这里引发（默认值不算用户的编辑）。
+        /// 从紧上面一行（或没有别的行时）进入时当前单元格还在占位行上，Mono 删去占位行时会取消刚开始的新行，
+        /// 所以先移到上一行（没有时不留当前单元格）
+        /// </summary>
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (DataSource != null && CurrentCellAddress.Y == NewRowIndex)
+            {
+                base.SetCurrentCellAddressCore(NewRowIndex > 0 ? CurrentCellAddress.X : -1, NewRowIndex - 1, true, false, false);
+            }
+            base.OnUserAddedRow(e);
+            if (IsAddingRow(NewRowIndex))
+            {
+                OnDefaultValuesNeeded(new DataGridViewRowEventArgs(Rows[NewRowIndex]));
+                _currentRowEdited = false;
+            }
+        }
+
+        /// <summary>
+        /// 开始编辑绑定的行时开始数据行的编辑（与 .NET 一样）：单元格的值到离开该行时才提交到数据源
+        /// </summary>
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            base.OnCellBeginEdit(e);
+            if (!e.Cancel && e.RowIndex >= 0 && Rows[e.RowIndex].DataBoundItem is DataRowView row && !row.IsEdit)
+            {
+                row.BeginEdit();
+            }
+        }
+
+        /// <summary>
+        /// 绑定的新行的单元格编辑结束：记下，Mono 接着移到占位行的那次不移动
+        /// </summary>
+        protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+        {
+            _newRowEditEnded = e.RowIndex == NewRowIndex && IsAddingRow(e.RowIndex);
+            base.OnCellEndEdit(e);
+        }
+
+        /// <summary>按下鼠标时提交使所单击的行移动的距离：放开和单击也按它移动</summary>
+        private int _clickShift;
+
+        /// <summary>
+        /// 单击别的行：先验证并提交当前行，提交使行离开视图时把单击移到所单击的行的新位置
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            _clickShift = 0;
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            int current = CurrentCellAddress.Y;
+            if (hit.Type == DataGridViewHitTestType.Cell && current >= 0 && hit.RowIndex != current)
+            {
+                DataGridViewRow clicked = Rows[hit.RowIndex];
+                int top = GetRowDisplayRectangle(hit.RowIndex, false).Top;
+                if (ValidateRow(current) && clicked.Index >= 0 && clicked.Index != hit.RowIndex)
+                {
+                    _clickShift = GetRowDisplayRectangle(clicked.Index, false).Top - top;
+                }
+            }
+            base.OnMouseDown(Shifted(e));
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(Shifted(e));
+        }
+
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(Shifted(e));
+        }
+
+        /// <summary>
+        /// 按提交使所单击的行移动的距离移动的鼠标位置
+        /// </summary>
+        private MouseEventArgs Shifted(MouseEventArgs e)
+        {
+            return _clickShift == 0 ? e : new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y + _clickShift, e.Delta);
         }
 
         #endregion
@@ -440,10 +621,32 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// Delete 键：选中的各行先引发可以取消的 UserDeletingRow，删除后引发 UserDeletedRow（Mono 的 Delete 键不引发这些事件）
+        /// Delete 键：选中的各行先引发可以取消的 UserDeletingRow，删除后引发 UserDeletedRow（Mono 的 Delete 键不引发这些事件）。
+        /// 新行中的 Esc：Mono 取消新行，其间移到占位行的各次都不移动；新行中的 Enter：Mono 只结束单元格的编辑，之后验证并提交该行
         /// </summary>
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Escape && IsCurrentCellInEditMode && IsAddingRow(CurrentCellAddress.Y))
+            {
+                _cancellingNewRow = true;
+                try
+                {
+                    return base.ProcessDataGridViewKey(e);
+                }
+                finally
+                {
+                    _cancellingNewRow = false;
+                }
+            }
+            if (e.KeyCode == Keys.Enter)
+            {
+                bool handled = base.ProcessDataGridViewKey(e);
+                if (IsAddingRow(CurrentCellAddress.Y))
+                {
+                    ValidateRow(CurrentCellAddress.Y);
+                }
+                return handled;
+            }
             if (e.KeyCode != Keys.Delete || IsCurrentCellInEditMode || !AllowUserToDeleteRows)
             {
                 return base.ProcessDataGridViewKey(e);
