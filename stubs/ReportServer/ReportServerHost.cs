@@ -20,6 +20,7 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
             host.AddServiceEndpoint(typeof(ISystemModuleService), ServiceChannel.CreateBinding(), ServiceChannel.GetAddress(SystemModuleProxy.ServiceName));
             host.AddServiceEndpoint(typeof(IPCModuleService), ServiceChannel.CreateBinding(), ServiceChannel.GetAddress(PCModuleProxy.ServiceName));
             host.AddServiceEndpoint(typeof(IPMModuleService), ServiceChannel.CreateBinding(), ServiceChannel.GetAddress(PMModuleProxyNew.ServiceName));
+            host.Description.Behaviors.Add(new CloseConnectionBehavior());
             host.Open();
             return host;
         }
