@@ -563,11 +563,17 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             base.OnMouseDown(Shifted(e));
         }
 
+        /// <summary>
+        /// 放开鼠标：按下时的单击移了位置时同样移动
+        /// </summary>
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(Shifted(e));
         }
 
+        /// <summary>
+        /// 单击：按下时的单击移了位置时同样移动（复选框在这时切换）
+        /// </summary>
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(Shifted(e));
