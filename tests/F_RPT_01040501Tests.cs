@@ -30,7 +30,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         private static void Edit(Form dialog, int id, string column, string text)
         {
             C_DataGridView grid = Ui.Get<C_DataGridView>(dialog, "dgvData");
-            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow && Convert.ToInt32(r.Cells["id"].Value) == id);
+            DataGridViewRow row = grid.Rows[RowOf(grid, id)];
             grid.Focus();
             grid.CurrentCell = row.Cells[column];
             grid.BeginEdit(true);
@@ -144,8 +144,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
             Ui.OpenDialog(Main, Title, dialog =>
             {
-                DataGridViewRow row = Ui.Get<C_DataGridView>(dialog, "dgvData").Rows.Cast<DataGridViewRow>()
-                    .Single(r => !r.IsNewRow && Convert.ToInt32(r.Cells["id"].Value) == 1);
+                C_DataGridView grid = Ui.Get<C_DataGridView>(dialog, "dgvData");
+                DataGridViewRow row = grid.Rows[RowOf(grid, 1)];
                 Assert.Equal("坯体干重", row.Cells["name"].Value);
                 Assert.Equal(9, Convert.ToInt32(row.Cells["displayno"].Value));
             });

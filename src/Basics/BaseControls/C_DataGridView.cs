@@ -363,6 +363,9 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// <summary>提交使目标行移了位置时其原来的行号：Mono 随后按它选择，改为当前行</summary>
         private int _shiftedFrom = -1;
 
+        /// <summary>单击别的行时已先验证过的当前行：其后的移动不再验证</summary>
+        private DataGridViewRow _validatedRow;
+
         /// <summary>
         /// 当前行换到别的行时验证并提交原来的行（Mono 不引发 RowValidating/RowValidated）：
         /// 行验证被取消时留在原来的行；提交使行离开视图时移到目标行的新位置。
@@ -391,7 +394,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
             DataGridViewRow target = rowIndex >= 0 ? Rows[rowIndex] : null;
-            if (!ValidateRow(current) || (target != null && target.Index < 0))
+            if ((Rows[current] != _validatedRow && !ValidateRow(current)) || (target != null && target.Index < 0))
             {
                 return false;
             }
@@ -555,12 +558,23 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             {
                 DataGridViewRow clicked = Rows[hit.RowIndex];
                 int top = GetRowDisplayRectangle(hit.RowIndex, false).Top;
-                if (ValidateRow(current) && clicked.Index >= 0 && clicked.Index != hit.RowIndex)
+                if (ValidateRow(current))
                 {
-                    _clickShift = GetRowDisplayRectangle(clicked.Index, false).Top - top;
+                    _validatedRow = CurrentCellAddress.Y >= 0 ? Rows[CurrentCellAddress.Y] : null;
+                    if (clicked.Index >= 0 && clicked.Index != hit.RowIndex)
+                    {
+                        _clickShift = GetRowDisplayRectangle(clicked.Index, false).Top - top;
+                    }
                 }
             }
-            base.OnMouseDown(Shifted(e));
+            try
+            {
+                base.OnMouseDown(Shifted(e));
+            }
+            finally
+            {
+                _validatedRow = null;
+            }
         }
 
         /// <summary>
