@@ -363,8 +363,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// <summary>提交使目标行移了位置时其原来的行号：Mono 随后按它选择，改为当前行</summary>
         private int _shiftedFrom = -1;
 
-        /// <summary>单击别的行时已先验证过的当前行：其后的移动不再验证</summary>
-        private DataGridViewRow _validatedRow;
+        /// <summary>单击别的行时已先验证过的当前行的行号：其后的移动不再验证</summary>
+        private int _validatedRow = -1;
 
         /// <summary>
         /// 当前行换到别的行时验证并提交原来的行（Mono 不引发 RowValidating/RowValidated）：
@@ -394,7 +394,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
             DataGridViewRow target = rowIndex >= 0 ? Rows[rowIndex] : null;
-            if ((Rows[current] != _validatedRow && !ValidateRow(current)) || (target != null && target.Index < 0))
+            if ((current != _validatedRow && !ValidateRow(current)) || (target != null && target.Index < 0))
             {
                 return false;
             }
@@ -560,7 +560,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 int top = GetRowDisplayRectangle(hit.RowIndex, false).Top;
                 if (ValidateRow(current))
                 {
-                    _validatedRow = CurrentCellAddress.Y >= 0 ? Rows[CurrentCellAddress.Y] : null;
+                    _validatedRow = CurrentCellAddress.Y;
                     if (clicked.Index >= 0 && clicked.Index != hit.RowIndex)
                     {
                         _clickShift = GetRowDisplayRectangle(clicked.Index, false).Top - top;
@@ -573,7 +573,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             }
             finally
             {
-                _validatedRow = null;
+                _validatedRow = -1;
             }
         }
 
