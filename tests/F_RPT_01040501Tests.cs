@@ -111,6 +111,39 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void AValueAddedAndSavedIsStoppedAndSavedAgainInTheSameDialog()
+        {
+            Ui.OpenDialog(Main, Title, dialog =>
+            {
+                C_DataGridView grid = Ui.Get<C_DataGridView>(dialog, "dgvData");
+                grid.Focus();
+                Click(grid, grid.NewRowIndex, "name");
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "再存单值";
+                Click(grid, 0, "name");
+                Ui.Answer(() => Ui.Click(dialog, "btnSave"));
+
+                Click(grid, grid.Rows.Cast<DataGridViewRow>().Single(r => "再存单值".Equals(r.Cells["name"].Value)).Index, "ValueFlag");
+                Click(grid, 0, "name");
+                Assert.Equal(new[] { string.Format(Messages.MSG_CMN_I001, "单值名", "保存") }, Ui.Answer(() => Ui.Click(dialog, "btnSave")));
+            });
+
+            Ui.OpenDialog(Main, Title, dialog =>
+            {
+                C_DataGridView grid = Ui.Get<C_DataGridView>(dialog, "dgvData");
+                Ui.Get<C_CheckBox>(dialog, "chkDisplayDisabledData").Checked = true;
+                DataGridViewRow row = Assert.Single(grid.Rows.Cast<DataGridViewRow>(), r => "再存单值".Equals(r.Cells["name"].Value));
+                Assert.Equal(false, row.Cells["ValueFlag"].Value);
+
+                // 恢复：其他测试按“正常”的数据
+                grid.Focus();
+                Click(grid, row.Index, "ValueFlag");
+                Click(grid, 0, "name");
+                Ui.Answer(() => Ui.Click(dialog, "btnSave"));
+            });
+        }
+
+        [Fact]
         public void ListsTheNamedValuesAndShowsDisabledOnesWhenTicked()
         {
             Ui.OpenDialog(Main, Title, dialog =>

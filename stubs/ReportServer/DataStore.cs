@@ -22,7 +22,7 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
     /// XxxStart/Begin/From（或 StartXxx/BeginXxx/FromXxx）和 XxxEnd/To（或 EndXxx/ToXxx）是列 Xxx 的上下限；
     /// 没有对应列的条件不适用。架构中标为 msprop:Condition="true" 的列只用于条件，筛选后从应答中去掉。
     /// 请求的条件是 Properties 和 Request（JSON）中的各项。
-    /// 带数据的请求是保存：其行更新到同名（去掉 Set/Save）的数据中，之后的查询显示变更。
+    /// 带数据的请求是保存：其表替换同名（去掉 Set/Save）的数据中的表，之后的查询显示变更。
     /// </summary>
     public static class DataStore
     {
@@ -132,7 +132,7 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
         }
 
         /// <summary>
-        /// 保存：提交的行更新到去掉 Set/Save 后同名的数据中（按主键；新行给新的主键）
+        /// 保存：提交的表替换去掉 Set/Save 后同名的数据中的表（没有ID的行给新的ID）
         /// </summary>
         /// <param name="name">请求名</param>
         /// <param name="data">提交的数据</param>
@@ -160,27 +160,18 @@ namespace Brisalin.LANLEVO.PRD.ReportServer
                 foreach (DataTable sent in data.Tables)
                 {
                     DataTable table = stored.Tables[sent.TableName] ?? stored.Tables[0];
-                    // 没有主键的数据只为合并以第一列为主键，之后恢复（应答中的表不带主键，客户端的新行可以没有ID）
-                    bool keyed = table.PrimaryKey.Length > 0;
-                    if (!keyed)
-                    {
-                        table.PrimaryKey = new[] { table.Columns[0] };
-                    }
-                    DataColumn key = table.PrimaryKey[0];
+                    // 保存的画面提交全部行（单值名的整个表，04011201 读入的整个 DataSet），提交的表即保存后的表
+                    DataColumn key = table.PrimaryKey.FirstOrDefault() ?? table.Columns[0];
                     DataTable rows = sent.Copy();
                     rows.TableName = table.TableName;
                     long next = table.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[key])).DefaultIfEmpty(0).Max();
-                    foreach (DataRow row in rows.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added && r[key.ColumnName] == DBNull.Value))
+                    foreach (DataRow row in rows.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r[key.ColumnName] == DBNull.Value))
                     {
                         row[key.ColumnName] = ++next;
                     }
+                    table.Clear();
                     table.Merge(rows, false, MissingSchemaAction.Ignore);
                     table.AcceptChanges();
-                    if (!keyed)
-                    {
-                        table.PrimaryKey = new DataColumn[0];
-                        key.AllowDBNull = true;
-                    }
                 }
             }
         }
