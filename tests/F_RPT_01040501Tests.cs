@@ -53,6 +53,28 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// 像用户一样在新行中输入名称，然后单击第一行确定
+        /// </summary>
+        private static void Add(C_DataGridView grid, string name)
+        {
+            grid.Focus();
+            Click(grid, grid.NewRowIndex, "name");
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = name;
+            Click(grid, 0, "name");
+        }
+
+        /// <summary>
+        /// 像用户一样单击一行的“正常”，然后单击第一行确定
+        /// </summary>
+        private static void ToggleNormal(C_DataGridView grid, int row)
+        {
+            grid.Focus();
+            Click(grid, row, "ValueFlag");
+            Click(grid, 0, "name");
+        }
+
         private static int RowOf(C_DataGridView grid, int id)
         {
             return grid.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow && Convert.ToInt32(r.Cells["id"].Value) == id).Index;
@@ -65,11 +87,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             {
                 C_DataGridView grid = Ui.Get<C_DataGridView>(dialog, "dgvData");
                 int order = grid.NewRowIndex + 1;
-                grid.Focus();
-                Click(grid, grid.NewRowIndex, "name");
-                grid.BeginEdit(true);
-                grid.EditingControl.Text = "新单值";
-                Click(grid, 0, "name");
+                Add(grid, "新单值");
 
                 DataGridViewRow added = grid.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow && "新单值".Equals(r.Cells["name"].Value));
                 Assert.Equal(true, added.Cells["ValueFlag"].Value);
@@ -86,9 +104,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.OpenDialog(Main, Title, dialog =>
             {
                 C_DataGridView grid = Ui.Get<C_DataGridView>(dialog, "dgvData");
-                grid.Focus();
-                Click(grid, RowOf(grid, 3), "ValueFlag");
-                Click(grid, 0, "name");
+                ToggleNormal(grid, RowOf(grid, 3));
 
                 Assert.DoesNotContain("烧成温度", Names(dialog));
                 Assert.Equal(0, grid.CurrentCellAddress.Y);
@@ -103,9 +119,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 Assert.Equal(false, grid.Rows[RowOf(grid, 3)].Cells["ValueFlag"].Value);
 
                 // 恢复：其他测试按“正常”的数据
-                grid.Focus();
-                Click(grid, RowOf(grid, 3), "ValueFlag");
-                Click(grid, 0, "name");
+                ToggleNormal(grid, RowOf(grid, 3));
                 Ui.Answer(() => Ui.Click(dialog, "btnSave"));
             });
         }
@@ -116,15 +130,10 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.OpenDialog(Main, Title, dialog =>
             {
                 C_DataGridView grid = Ui.Get<C_DataGridView>(dialog, "dgvData");
-                grid.Focus();
-                Click(grid, grid.NewRowIndex, "name");
-                grid.BeginEdit(true);
-                grid.EditingControl.Text = "再存单值";
-                Click(grid, 0, "name");
+                Add(grid, "再存单值");
                 Ui.Answer(() => Ui.Click(dialog, "btnSave"));
 
-                Click(grid, grid.Rows.Cast<DataGridViewRow>().Single(r => "再存单值".Equals(r.Cells["name"].Value)).Index, "ValueFlag");
-                Click(grid, 0, "name");
+                ToggleNormal(grid, grid.Rows.Cast<DataGridViewRow>().Single(r => "再存单值".Equals(r.Cells["name"].Value)).Index);
                 Assert.Equal(new[] { string.Format(Messages.MSG_CMN_I001, "单值名", "保存") }, Ui.Answer(() => Ui.Click(dialog, "btnSave")));
             });
 
@@ -136,9 +145,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 Assert.Equal(false, row.Cells["ValueFlag"].Value);
 
                 // 恢复：其他测试按“正常”的数据
-                grid.Focus();
-                Click(grid, row.Index, "ValueFlag");
-                Click(grid, 0, "name");
+                ToggleNormal(grid, row.Index);
                 Ui.Answer(() => Ui.Click(dialog, "btnSave"));
             });
         }
