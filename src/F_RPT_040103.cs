@@ -185,9 +185,9 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                         return ReportModuleProxy.Service.GetRptSourceProcedureModule(value.RptProcedureID);
                     }
                 );
-                // If no table comes back, RptSProcedureID keeps its default value. Only the first
+                // If no row comes back, RptSProcedureID keeps its default value. Only the first
                 // row's Procedureid is used.
-                if(serviceSource.Data!=null&&serviceSource.Data.Tables.Count>0)
+                if(serviceSource.Data!=null&&serviceSource.Data.Tables.Count>0&&serviceSource.Data.Tables[0].Rows.Count>0)
                 {
                     value.RptSProcedureID =int.Parse( serviceSource.Data.Tables[0].Rows[0]["Procedureid"].ToString());
 

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.Client.DataModels;
+using Brisalin.LANLEVO.PRD.ReportServer;
 using Xunit;
 
 namespace Brisalin.LANLEVO.PRD.Tests
@@ -39,6 +40,25 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
             Ui.Get<ComboBox>(screen, "dropRptProcedure").SelectedValue = 3;
             Assert.Equal(new[] { "G1004 K01" }, Search(screen));
+        }
+
+        [Fact]
+        public void AReportProcedureWithoutSourceProcedureIsSearchedWithoutOne()
+        {
+            DataStore.Update("GetRptSourceProcedureModule", data => data.Tables[0].Select("RptProcedureID = 3")[0]["RptProcedureID"] = 99);
+            try
+            {
+                Form screen = Ui.Open(Main, Title);
+                Ui.Get<ComboBox>(screen, "dropRptProcedure").SelectedValue = 3;
+
+                string[] rows = null;
+                Assert.Empty(Ui.Answer(() => rows = Search(screen)));
+                Assert.Equal(new[] { "G1004 K01" }, rows);
+            }
+            finally
+            {
+                DataStore.Update("GetRptSourceProcedureModule", data => data.Tables[0].Select("RptProcedureID = 99")[0]["RptProcedureID"] = 3);
+            }
         }
 
         [Fact]
