@@ -209,14 +209,14 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     }
                     searchEntity.RptProcedureID = Convert.ToInt32(this.dropRptProcedure.SelectedValue);
                     // Looks up the source procedure behind the chosen report procedure. Only the
-                    // first row's Procedureid is used. If no table comes back, RptSProcedureID
+                    // first row's Procedureid is used. If no row comes back, RptSProcedureID
                     // stays unset.
                     int? reoprtProcedureID = new int?(Convert.ToInt32(this.dropRptProcedure.SelectedValue));
                     ServiceResultEntity tempEntity = this.DoAsync<ServiceResultEntity>(() =>
                     {
                         return ReportModuleProxy.Service.GetRptSourceProcedureModule(reoprtProcedureID);
                     });
-                    if (tempEntity.Data != null && tempEntity.Data.Tables.Count > 0)
+                    if (tempEntity.Data != null && tempEntity.Data.Tables.Count > 0 && tempEntity.Data.Tables[0].Rows.Count > 0)
                     {
                         searchEntity.RptSProcedureID = int.Parse(tempEntity.Data.Tables[0].Rows[0]["Procedureid"].ToString());
                     }
