@@ -443,9 +443,12 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             {
                 return ReportModuleProxy.Service.GetRptSourceProcedureModule(rptse.RptProcedureID);
             });
-            // The source module's base procedure is read from the first row of the first table. An
-            // empty result throws here, and the caller's catch reports it.
-            rptse.RptSProcedureID = Convert.ToInt32(s.Data.Tables[0].Rows[0]["Procedureid"].ToString());
+            // The source module's base procedure is read from the first row of the first table. With
+            // no row, RptSProcedureID stays unset.
+            if (s.Data.Tables[0].Rows.Count > 0)
+            {
+                rptse.RptSProcedureID = Convert.ToInt32(s.Data.Tables[0].Rows[0]["Procedureid"].ToString());
+            }
             //工序名称，多个工序用逗号分隔
             rptse.RptTProcedureIDS = dkProcedureSearchBox.ProcedureIDS;
             //生产线id

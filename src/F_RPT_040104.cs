@@ -188,9 +188,9 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
 
                 searchEntity.RptProcedureID = Convert.ToInt32(dropRptProcedure.SelectedValue);
                 ServiceResultEntity tmpResult = DoAsync(() => ReportModuleProxy.Service.GetRptSourceProcedureModule(searchEntity.RptProcedureID));
-                if (tmpResult.Data != null && tmpResult.Data.Tables.Count > 0)
+                if (tmpResult.Data != null && tmpResult.Data.Tables.Count > 0 && tmpResult.Data.Tables[0].Rows.Count > 0)
                 {
-                    // Only the first row's Procedureid is used. When no table comes back,
+                    // Only the first row's Procedureid is used. When no row comes back,
                     // RptSProcedureID keeps its default value.
                     searchEntity.RptSProcedureID = int.Parse(tmpResult.Data.Tables[0].Rows[0]["Procedureid"].ToString());
                 }

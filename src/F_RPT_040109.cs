@@ -418,9 +418,9 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 }
                 rptse.RptProcedureID = Convert.ToInt32(this.dropRptProcedure.SelectedValue);
                 ServiceResultEntity FData = DoAsync(() => ReportModuleProxy.Service.GetRptSourceProcedureModule(rptse.RptProcedureID));
-                if ((FData.Data != null) && (FData.Data.Tables.Count > 0))
+                if ((FData.Data != null) && (FData.Data.Tables.Count > 0) && (FData.Data.Tables[0].Rows.Count > 0))
                 {
-                    // Only the first row of the first table is read. If no table comes back,
+                    // Only the first row of the first table is read. If no row comes back,
                     // RptSProcedureID stays unset.
                     rptse.RptSProcedureID = int.Parse(FData.Data.Tables[0].Rows[0]["Procedureid"].ToString());
                 }

@@ -167,9 +167,9 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
 
                 //获取SP
                 var getRptSourceProcedure = DoAsync(() => ReportModuleProxy.Service.GetRptSourceProcedureModule(se.RptProcedureID));
-                if (getRptSourceProcedure.Data != null && getRptSourceProcedure.Data.Tables.Count > 0)
+                if (getRptSourceProcedure.Data != null && getRptSourceProcedure.Data.Tables.Count > 0 && getRptSourceProcedure.Data.Tables[0].Rows.Count > 0)
                 {
-                    // Only the first row's Procedureid is used. If no table comes back,
+                    // Only the first row's Procedureid is used. If no row comes back,
                     // RptSProcedureID keeps its default.
                     se.RptSProcedureID = int.Parse(getRptSourceProcedure.Data.Tables[0].Rows[0]["Procedureid"].ToString());
                 }
