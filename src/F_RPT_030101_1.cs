@@ -250,7 +250,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 DataSet ds = DoAsync<DataSet>(() =>
                 {
                     return SystemModuleProxy.Service.GetUserPurview(
-                        7   //生产线数据权限
+                        (int)PurviewType.ProductionlinePurview   //生产线数据权限
                        , LogInUserInfo.CurrentUser.UserID
                       );
                 });
@@ -378,7 +378,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 DataSet ds = DoAsync<DataSet>(() =>
                 {
                     return SystemModuleProxy.Service.GetUserPurview(
-                        9   //工序数据权限
+                        (int)PurviewType.ProcedurePurview   //工序数据权限
                        , LogInUserInfo.CurrentUser.UserID
                       );
                 });

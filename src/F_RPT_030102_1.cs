@@ -1891,7 +1891,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 // Builds a comma-separated list from the first column of each returned row. For
                 // example, rows 3 and 5 give "3,5" once the trailing comma is removed.
                 StringBuilder sb = new StringBuilder();
-                DataSet Ds = (DataSet)DoAsync( new AsyncMethod( () => { return SystemModuleProxy.Service.GetUserPurview( 9, LogInUserInfo.CurrentUser.UserID ); } ) );
+                DataSet Ds = (DataSet)DoAsync( new AsyncMethod( () => { return SystemModuleProxy.Service.GetUserPurview( (int)PurviewType.ProcedurePurview, LogInUserInfo.CurrentUser.UserID ); } ) );
                 if ( Ds != null )
                 {
                     foreach ( DataRow row in Ds.Tables[0].Rows )
@@ -1919,7 +1919,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 // Same pattern as getPurview, applied to the production line box and
                 // _currentUserLinePuview.
                 StringBuilder sb = new StringBuilder();
-                DataSet Ds = (DataSet)DoAsync( new AsyncMethod( () => { return SystemModuleProxy.Service.GetUserPurview( 7, LogInUserInfo.CurrentUser.UserID ); } ) );
+                DataSet Ds = (DataSet)DoAsync( new AsyncMethod( () => { return SystemModuleProxy.Service.GetUserPurview( (int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID ); } ) );
                 if ( Ds != null )
                 {
                     foreach ( DataRow row in Ds.Tables[0].Rows )

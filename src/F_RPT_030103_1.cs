@@ -629,7 +629,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 DataSet ds = (DataSet)DoAsync(delegate ()
                 {
                     // The user's own rows list one production line ID per row in the first column.
-                    return SystemModuleProxy.Service.GetUserPurview(7, LogInUserInfo.CurrentUser.UserID);
+                    return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID);
                 });
 
                 // A null result leaves all permission values unset.
@@ -696,7 +696,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 DataSet ds = (DataSet)DoAsync(delegate ()
                 {
                     // The user's own rows list one procedure ID per row in the first column.
-                    return SystemModuleProxy.Service.GetUserPurview(9, LogInUserInfo.CurrentUser.UserID);
+                    return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProcedurePurview, LogInUserInfo.CurrentUser.UserID);
                 });
 
                 if (ds != null)

@@ -488,7 +488,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 StringBuilder sb = new StringBuilder();
                 DataSet ds = (DataSet)DoAsync(new AsyncMethod(() =>
                 {
-                    return SystemModuleProxy.Service.GetUserPurview(7,
+                    return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview,
                         LogInUserInfo.CurrentUser.UserID);
                 }));
                 if (ds != null)
@@ -551,7 +551,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 StringBuilder sb = new StringBuilder();
                 DataSet ds = (DataSet)DoAsync(new AsyncMethod(() =>
                 {
-                    return SystemModuleProxy.Service.GetUserPurview(9,
+                    return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProcedurePurview,
                      LogInUserInfo.CurrentUser.UserID);
                 }));
 

@@ -441,7 +441,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 StringBuilder sb = new StringBuilder();
                 DataSet ds = (DataSet)DoAsync(() =>
                 {
-                    return SystemModuleProxy.Service.GetUserPurview(7, LogInUserInfo.CurrentUser.UserID);
+                    return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID);
                 });
                 if (ds != null)
                 {
@@ -506,7 +506,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 StringBuilder sb = new StringBuilder();
                 DataSet ds = (DataSet)DoAsync(() =>
                 {
-                    return SystemModuleProxy.Service.GetUserPurview(9, LogInUserInfo.CurrentUser.UserID);
+                    return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProcedurePurview, LogInUserInfo.CurrentUser.UserID);
                 });
 
 

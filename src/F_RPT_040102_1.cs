@@ -306,8 +306,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
 
                 DataSet dataSet = (DataSet)DoAsync(() =>
                 {
-                    // GetUserPurview with 9 supplies the IDs for the step picker.
-                    return SYSProxy.Service.GetUserPurview(9, LogInUserInfo.CurrentUser.UserID);
+                    // GetUserPurview with ProcedurePurview supplies the IDs for the step picker.
+                    return SYSProxy.Service.GetUserPurview((int)PurviewType.ProcedurePurview, LogInUserInfo.CurrentUser.UserID);
                 });
                 if (dataSet != null)
                 {
@@ -366,8 +366,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
 
                 DataSet dataSet = (DataSet)DoAsync(() =>
                 {
-                    // GetUserPurview with 7 supplies the IDs for the line picker.
-                    return SYSProxy.Service.GetUserPurview(7, LogInUserInfo.CurrentUser.UserID);
+                    // GetUserPurview with ProductionlinePurview supplies the IDs for the line picker.
+                    return SYSProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID);
                 });
                 if (dataSet != null)
                 {

@@ -75,7 +75,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 dropRptProcedure.Focus();
                 dtpAccountDateStart.Value = System.DateTime.Now.Date;
                 dtpAccountDateEnd.Value = System.DateTime.Now.Date;
-                // Procedures are loaded with purview type 9 and lines with type 7. Type 9 matches
+                // Procedures are loaded with ProcedurePurview (9) and lines with ProductionlinePurview (7). 9 matches
                 // the PurviewType set on dkProcedureSearchBox.
                 getPurview();
                 getPurviewLine();
@@ -281,7 +281,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 StringBuilder purview = new StringBuilder();
                 DataSet userpurview = (DataSet)this.DoAsync(new Basics.DockPanel.AsyncMethod(delegate ()
                 {
-                    return SystemModuleProxy.Service.GetUserPurview(9, LogInUserInfo.CurrentUser.UserID);
+                    return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProcedurePurview, LogInUserInfo.CurrentUser.UserID);
                 }));
                 if (userpurview != null)
                 {
@@ -340,7 +340,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 StringBuilder purview = new StringBuilder();
                 DataSet userpurview = (DataSet)this.DoAsync(new Basics.DockPanel.AsyncMethod(delegate ()
                 {
-                    return SystemModuleProxy.Service.GetUserPurview(7, LogInUserInfo.CurrentUser.UserID);
+                    return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID);
                 }));
                 if (userpurview != null)
                 {

@@ -282,7 +282,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             try
             {
                 StringBuilder sb = new StringBuilder();
-                DataSet LinePurvieView_DataSet = (DataSet)DoAsync(delegate() { return SystemModuleProxy.Service.GetUserPurview(7, LogInUserInfo.CurrentUser.UserID); });
+                DataSet LinePurvieView_DataSet = (DataSet)DoAsync(delegate() { return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID); });
                 if (LinePurvieView_DataSet != null)
                 {
                     // A row with PurviewID -1 grants the user every production line. Any other set

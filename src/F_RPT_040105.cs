@@ -308,7 +308,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 StringBuilder stdProLine = new StringBuilder();
                 DataSet setProLine = (DataSet)DoAsync(new AsyncMethod(() =>
                   {
-                      return SystemModuleProxy.Service.GetUserPurview(7, LogInUserInfo.CurrentUser.UserID);
+                      return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID);
                   }));
 
                 if (setProLine != null)

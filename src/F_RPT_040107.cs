@@ -201,7 +201,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 StringBuilder sb = new StringBuilder();
                 DataSet ds_purview = (DataSet)DoAsync(() =>
                 {
-                    return SystemModuleProxy.Service.GetUserPurview(7, LogInUserInfo.CurrentUser.UserID);
+                    return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID);
                 });
 
                 if (ds_purview != null)
@@ -266,7 +266,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 StringBuilder sb = new StringBuilder();
                 DataSet ds_purview = (DataSet)DoAsync(() =>
                 {
-                    return SystemModuleProxy.Service.GetUserPurview(9, LogInUserInfo.CurrentUser.UserID);
+                    return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProcedurePurview, LogInUserInfo.CurrentUser.UserID);
                 });
 
                 if (ds_purview != null)
