@@ -386,7 +386,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     else
                     {
                         ProductionLineEntity line = new ProductionLineEntity();
-                        line.ValueFlags = new object[] { 1 };
+                        line.ValueFlags = new object[] { (int)Constant.ValueFlag.Valid };
                         Result = DoAsync(() =>
                         {
                             return WCF.Proxys.PCModuleProxy.Service.SearchProductionLine(line);

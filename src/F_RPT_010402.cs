@@ -267,7 +267,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                         //查询下所有工段的ID
                         ProductionLineEntity sePl = new ProductionLineEntity();
                         // The line list is queried with ValueFlags set as given here.
-                        sePl.ValueFlags = new object[] { 1 };
+                        sePl.ValueFlags = new object[] { (int)Constant.ValueFlag.Valid };
 
                         DataSet dstLine = DoAsync(() => PCModuleProxy.Service.SearchProductionLine(sePl));
                         foreach (DataRow dr in dstLine.Tables[0].Rows)

@@ -246,7 +246,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule {
                         }
                     } else {
                         ProductionLineEntity line = new ProductionLineEntity();
-                        line.ValueFlags = new object[] { 1 };
+                        line.ValueFlags = new object[] { (int)Constant.ValueFlag.Valid };
 
                         ds1 = (DataSet)DoAsync(()=>{
                             return PCModuleProxy.Service.SearchProductionLine(line);

@@ -283,7 +283,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     else
                     {
                         ProductionLineEntity line = new ProductionLineEntity();
-                        line.ValueFlags = new object[] { 1 };
+                        line.ValueFlags = new object[] { (int)Constant.ValueFlag.Valid };
                         ds = DoAsync<DataSet>(() => { return PCModuleProxy.Service.SearchProductionLine(line); });
                         //拼接
                         foreach (DataRow dr in ds.Tables[0].Rows)

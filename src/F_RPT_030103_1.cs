@@ -659,7 +659,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     else
                     {
                         ProductionLineEntity pce = new ProductionLineEntity();
-                        pce.ValueFlags = new object[] { 1 };
+                        pce.ValueFlags = new object[] { (int)Constant.ValueFlag.Valid };
                         //查询所有的生产线类表
                         ds = DoAsync<DataSet>(delegate ()
                         {

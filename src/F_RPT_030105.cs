@@ -351,7 +351,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     else
                     {                       
                         ProductionLineEntity line = new ProductionLineEntity();                        
-                        line.ValueFlags = new object[] { 1 };
+                        line.ValueFlags = new object[] { (int)Constant.ValueFlag.Valid };
                         linePurview = DoAsync(() => PCModuleProxy.Service.SearchProductionLine(line));                        
                         foreach (DataRow dr in linePurview.Tables[0].Rows)
                         {

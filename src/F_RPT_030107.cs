@@ -515,7 +515,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     else
                     {
                         ProductionLineEntity line = new ProductionLineEntity();
-                         line.ValueFlags = new object[] { (byte)1 };
+                         line.ValueFlags = new object[] { (byte)Constant.ValueFlag.Valid };
                         ds = DoAsync<DataSet>(() => 
                         {
                             return PCModuleProxy.Service.SearchProductionLine(line);

@@ -469,7 +469,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                         ProductionLineEntity line = new ProductionLineEntity();                      
                         
                         line.ValueFlags = new object[1];
-                        line.ValueFlags[0] = 1;          // 有效
+                        line.ValueFlags[0] = (int)Constant.ValueFlag.Valid;          // 有效
                         ds = DoAsync(() =>
                         {
                             return PCModuleProxy.Service.SearchProductionLine(line);

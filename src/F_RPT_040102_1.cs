@@ -396,7 +396,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     else
                     {
                         ProductionLineEntity line = new ProductionLineEntity();
-                        line.ValueFlags = new object[] { 1 };
+                        line.ValueFlags = new object[] { (int)Constant.ValueFlag.Valid };
 
                         dataSet = DoAsync<DataSet>(() =>
                         {

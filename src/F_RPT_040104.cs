@@ -307,7 +307,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     else   //若登录人是查看全部生产线的权限，则显示生产线全部数据
                     {
                         ProductionLineEntity line = new ProductionLineEntity();
-                        line.ValueFlags = new object[] { 1 };
+                        line.ValueFlags = new object[] { (int)Constant.ValueFlag.Valid };
 
                         DataSet productionLine_DataSet = (DataSet)DoAsync(delegate() { return PCModuleProxy.Service.SearchProductionLine(line); });
                         foreach (DataRow item in productionLine_DataSet.Tables[0].Rows)

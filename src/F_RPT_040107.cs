@@ -230,7 +230,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     else
                     {
                         ProductionLineEntity line = new ProductionLineEntity();
-                        line.ValueFlags = new object[] { 1 };
+                        line.ValueFlags = new object[] { (int)Constant.ValueFlag.Valid };
                         ds_purview = DoAsync<DataSet>(() =>
                         {
                             return PCModuleProxy.Service.SearchProductionLine(line);

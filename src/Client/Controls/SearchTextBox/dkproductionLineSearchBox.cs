@@ -1,5 +1,6 @@
 using System.Data;
 using System.Drawing;
+using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
 using Brisalin.LANLEVO.PRD.WCF.Proxys;
 namespace Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox
@@ -57,7 +58,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox
         /// </summary>
         protected override DataTable LoadData()
         {
-            return PCModuleProxy.Service.SearchProductionLine(new ProductionLineEntity { ValueFlags = new object[] { 1 } }).Tables[0];
+            return PCModuleProxy.Service.SearchProductionLine(new ProductionLineEntity { ValueFlags = new object[] { (int)Constant.ValueFlag.Valid } }).Tables[0];
         }
     }
 }
