@@ -445,7 +445,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             try
             {
                 StringBuilder strPurview = new StringBuilder();
-                DataSet _purview = (DataSet)this.DoAsync(() => { return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProcedurePurview, LogInUserInfo.CurrentUser.UserID); });
+                DataSet _purview = this.DoAsync(() => { return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProcedurePurview, LogInUserInfo.CurrentUser.UserID); });
                 if (_purview != null)
                 {
                     foreach (DataRow dr in _purview.Tables[0].Rows)
@@ -476,7 +476,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             try
             {
                 StringBuilder strPurview = new StringBuilder();
-                DataSet _purview = (DataSet)this.DoAsync(() => { return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID); });
+                DataSet _purview = this.DoAsync(() => { return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID); });
                 if (_purview != null)
                 {
                     foreach (DataRow dr in _purview.Tables[0].Rows)

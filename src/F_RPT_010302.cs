@@ -139,7 +139,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 ServiceResultEntity serviceResult = this.DoAsync(() => { return ReportModuleProxy.Service.GetRPT010302SData(se); });
 
                 //判断查询结果,将检索的数据源返回，显示到显示列表
-                if ((Constant.ServiceResultStatus)serviceResult.Status == Constant.ServiceResultStatus.Success)
+                if (serviceResult.Status == Constant.ServiceResultStatus.Success)
                 {
                     if (serviceResult.Data.Tables[0].Rows.Count <= 0)
                     {

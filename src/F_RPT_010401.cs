@@ -303,7 +303,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             try
             {
                 StringBuilder idS = new StringBuilder();
-                var Result = (DataSet)this.DoAsync(() =>
+                var Result = this.DoAsync(() =>
                 {
                     return WCF.Proxys.SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProcedurePurview, LogInUserInfo.CurrentUser.CurrentUserEntity.UserID);
                 });
@@ -360,7 +360,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             try
             {
                 StringBuilder idS = new StringBuilder();
-                var Result = (DataSet)this.DoAsync(() =>
+                var Result = this.DoAsync(() =>
                 {
                     return WCF.Proxys.SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.CurrentUserEntity.UserID);
                 });

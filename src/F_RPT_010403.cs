@@ -248,7 +248,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule {
                         ProductionLineEntity line = new ProductionLineEntity();
                         line.ValueFlags = new object[] { (int)Constant.ValueFlag.Valid };
 
-                        ds1 = (DataSet)DoAsync(()=>{
+                        ds1 = DoAsync(()=>{
                             return PCModuleProxy.Service.SearchProductionLine(line);
                         });
 

@@ -626,7 +626,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             {
                 StringBuilder strBuilder = new StringBuilder();
 
-                DataSet ds = (DataSet)DoAsync(delegate ()
+                DataSet ds = DoAsync(delegate ()
                 {
                     // The user's own rows list one production line ID per row in the first column.
                     return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID);
@@ -693,7 +693,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             {
                 StringBuilder strBuilder = new StringBuilder();
 
-                DataSet ds = (DataSet)DoAsync(delegate ()
+                DataSet ds = DoAsync(delegate ()
                 {
                     // The user's own rows list one procedure ID per row in the first column.
                     return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProcedurePurview, LogInUserInfo.CurrentUser.UserID);

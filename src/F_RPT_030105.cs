@@ -325,7 +325,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             {
                 StringBuilder StrPurview = new StringBuilder();
                 //当前用户获得生产线权限
-                DataSet linePurview =(DataSet)DoAsync(() => SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID));
+                DataSet linePurview =DoAsync(() => SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID));
                 if (linePurview != null)
                 {
                     // A single row with PurviewID -1 replaces the per-user list with every line
@@ -382,7 +382,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             {
                 StringBuilder StrPurview = new StringBuilder();
                 //获得当前用户工序权限    
-                DataSet linePurview = (DataSet)DoAsync(() => SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProcedurePurview, LogInUserInfo.CurrentUser.UserID));   
+                DataSet linePurview = DoAsync(() => SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProcedurePurview, LogInUserInfo.CurrentUser.UserID));   
                 if (linePurview != null)
                 {
                     // Same rule as the line permission: a PurviewID -1 row swaps in every

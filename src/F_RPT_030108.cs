@@ -202,7 +202,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     // Only the first table of the result set is used.
                     if (searchResult.Data.Tables[0].Rows.Count > 0)
                     {
-                        return (DataTable)searchResult.Data.Tables[0];
+                        return searchResult.Data.Tables[0];
                     }
                     else
                     {

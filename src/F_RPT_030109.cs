@@ -439,7 +439,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             {
                 // 取得当前的用户权限（生产线）
                 StringBuilder sb = new StringBuilder();
-                DataSet ds = (DataSet)DoAsync(() =>
+                DataSet ds = DoAsync(() =>
                 {
                     return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID);
                 });
@@ -504,7 +504,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             {
                 // 取得当前的用户权限（工序）
                 StringBuilder sb = new StringBuilder();
-                DataSet ds = (DataSet)DoAsync(() =>
+                DataSet ds = DoAsync(() =>
                 {
                     return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProcedurePurview, LogInUserInfo.CurrentUser.UserID);
                 });

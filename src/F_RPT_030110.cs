@@ -67,7 +67,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         {
             try
             {
-                DataSet ds = (DataSet)DoAsync(() =>
+                DataSet ds = DoAsync(() =>
                 {
                     return GetSemiCheck();
                 });

@@ -291,7 +291,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 cre.NameSpace = "F_RPT_030117";
                 cre.Name = "GetSearchTotalData";
                 cre.Request = JsonHelper.ToJson(this._orderEntityBySearch);
-                ServiceResultEntity sre = (ServiceResultEntity)this.DoAsync(() => ReportModuleProxy.Service.DoRequest(cre));
+                ServiceResultEntity sre = this.DoAsync(() => ReportModuleProxy.Service.DoRequest(cre));
                 // On failure a warning is shown and null is returned, which leaves the bound grid
                 // empty.
                 if (sre.Status == Constant.ServiceResultStatus.Fail)
@@ -320,7 +320,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 cre.NameSpace = "F_RPT_030117";
                 cre.Name = "GetSearchDetailData";
                 cre.Request = JsonHelper.ToJson(this._orderEntityBySearch);
-                ServiceResultEntity sre = (ServiceResultEntity)this.DoAsync(() => ReportModuleProxy.Service.DoRequest(cre));
+                ServiceResultEntity sre = this.DoAsync(() => ReportModuleProxy.Service.DoRequest(cre));
                 if (sre.Status == Constant.ServiceResultStatus.Fail)
                 {
                     MessageBox.Show(Messages.MSG_CMN_I002, tapUndoDetail.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -348,7 +348,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 // differs, built from the clicked summary row.
                 cre.Name = "GetSearchDetailData";
                 cre.Request = JsonHelper.ToJson(this._orderEntityByDouble);
-                ServiceResultEntity sre = (ServiceResultEntity)this.DoAsync(() => ReportModuleProxy.Service.DoRequest(cre));
+                ServiceResultEntity sre = this.DoAsync(() => ReportModuleProxy.Service.DoRequest(cre));
                 if (sre.Status == Constant.ServiceResultStatus.Fail)
                 {
                     MessageBox.Show(Messages.MSG_CMN_I002, tapUndoDetail.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);

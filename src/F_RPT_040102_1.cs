@@ -304,7 +304,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             {
                 StringBuilder strName = new StringBuilder();
 
-                DataSet dataSet = (DataSet)DoAsync(() =>
+                DataSet dataSet = DoAsync(() =>
                 {
                     // GetUserPurview with ProcedurePurview supplies the IDs for the step picker.
                     return SYSProxy.Service.GetUserPurview((int)PurviewType.ProcedurePurview, LogInUserInfo.CurrentUser.UserID);
@@ -364,7 +364,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             {
                 StringBuilder strName = new StringBuilder();
 
-                DataSet dataSet = (DataSet)DoAsync(() =>
+                DataSet dataSet = DoAsync(() =>
                 {
                     // GetUserPurview with ProductionlinePurview supplies the IDs for the line picker.
                     return SYSProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID);

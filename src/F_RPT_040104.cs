@@ -282,7 +282,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             try
             {
                 StringBuilder sb = new StringBuilder();
-                DataSet LinePurvieView_DataSet = (DataSet)DoAsync(delegate() { return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID); });
+                DataSet LinePurvieView_DataSet = DoAsync(delegate() { return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID); });
                 if (LinePurvieView_DataSet != null)
                 {
                     // A row with PurviewID -1 grants the user every production line. Any other set
@@ -309,7 +309,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                         ProductionLineEntity line = new ProductionLineEntity();
                         line.ValueFlags = new object[] { (int)Constant.ValueFlag.Valid };
 
-                        DataSet productionLine_DataSet = (DataSet)DoAsync(delegate() { return PCModuleProxy.Service.SearchProductionLine(line); });
+                        DataSet productionLine_DataSet = DoAsync(delegate() { return PCModuleProxy.Service.SearchProductionLine(line); });
                         foreach (DataRow item in productionLine_DataSet.Tables[0].Rows)
                         {
                             sb.Append(item["productionlineID"].ToString() + ",");

@@ -202,7 +202,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 _repProcedure.OutKilnNumByGoodsType = this.chkOutKilnNum.Checked;
                 WCF.DataModels.ServiceResultEntity _result = this.DoAsync<WCF.DataModels.ServiceResultEntity>(() =>
                                         WCF.Proxys.ReportModuleProxy.Service.GetRPT040106SData(_repProcedure));
-                if ((Basics.BaseResources.Constant.ServiceResultStatus)_result.Status == Basics.BaseResources.Constant.ServiceResultStatus.Success)
+                if (_result.Status == Basics.BaseResources.Constant.ServiceResultStatus.Success)
                 {
                     if (_result.Data.Tables[0].Rows.Count > 0)
                     {

@@ -199,7 +199,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             try
             {
                 StringBuilder sb = new StringBuilder();
-                DataSet ds_purview = (DataSet)DoAsync(() =>
+                DataSet ds_purview = DoAsync(() =>
                 {
                     return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID);
                 });
@@ -264,7 +264,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             try
             {
                 StringBuilder sb = new StringBuilder();
-                DataSet ds_purview = (DataSet)DoAsync(() =>
+                DataSet ds_purview = DoAsync(() =>
                 {
                     return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProcedurePurview, LogInUserInfo.CurrentUser.UserID);
                 });

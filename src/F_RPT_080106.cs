@@ -82,7 +82,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         {
             try
             {
-                ServiceResultEntity rResultEntity = (ServiceResultEntity)DoAsync(delegate
+                ServiceResultEntity rResultEntity = DoAsync(delegate
                 {
                     return GetCelsiusRecord();
                 });
