@@ -152,10 +152,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 // Trimmed. An empty box is sent as an empty string.
                 vSearchEntity.Barcode = this.txtBarcode.Text.Trim();
 
-                DateTime vDateTimeS = DateTime.Parse(this.dtpAccountDateStart.Value.ToString("yyyy-MM-dd") + " 0:0:0");
-                DateTime vDateTimeE = DateTime.Parse(this.dtpAccountDateEnd.Value.ToString("yyyy-MM-dd") + " 23:59:59");
-                vSearchEntity.createTimeBegin = vDateTimeS;
-                vSearchEntity.createTimeEnd = vDateTimeE;
+                vSearchEntity.createTimeBegin = DateTime.Parse(this.dtpAccountDateStart.Value.ToString("yyyy-MM-dd") + " 0:0:0");
+                vSearchEntity.createTimeEnd = DateTime.Parse(this.dtpAccountDateEnd.Value.ToString("yyyy-MM-dd") + " 23:59:59");
 
                 //调用WebService
                 ServiceResultEntity vService_Result = DoAsync(() => ReportModuleProxy.Service.GetRPT010301SData(vSearchEntity));

@@ -248,8 +248,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         {
             try
             {
-                int tf = Conservation();
-                if (tf == 1)
+                if (Conservation() == 1)
                 {
                     //提示必须录入项目值
                     MessageBox.Show(String.Format(Messages.MSG_CMN_W005, "单值名"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);

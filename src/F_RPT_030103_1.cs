@@ -600,8 +600,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             //绑定窑炉编码列表
             ServiceResultEntity KilnCodeModuleResult = DoAsync<ServiceResultEntity>(delegate ()
             {
-                Byte beginflag = Convert.ToByte(Constant.ValueFlag.Valid);
-                return ReportModuleProxy.Service.GetKilnData(beginflag);
+                return ReportModuleProxy.Service.GetKilnData(Convert.ToByte(Constant.ValueFlag.Valid));
             });
             DataTable d = KilnCodeModuleResult.Data.Tables[0];
             // The "全部" row with KilnID -99 is inserted at index 0. btnClearCondition_Click selects

@@ -367,8 +367,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     () =>
                     {
 
-                        byte flag = Convert.ToByte(Constant.ValueFlag.Valid);
-                        return ReportModuleProxy.Service.GetKilnData(flag);
+                        return ReportModuleProxy.Service.GetKilnData(Convert.ToByte(Constant.ValueFlag.Valid));
                     }
                 )
             );

@@ -377,8 +377,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 CoalUnion.ReSemiCheckUserCode = this.txtReSemiCheckUserCode.Text.Trim();
 
                 // Only Data is returned; the caller handles a null result.
-                ServiceResultEntity objInfo = ReportModuleProxy.Service.GetRPT030110Data(CoalUnion);
-                return objInfo.Data;
+                return ReportModuleProxy.Service.GetRPT030110Data(CoalUnion).Data;
             }
             catch (Exception ex)
             {

@@ -188,8 +188,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 {
                     return null;
                 }
-                int? RptSProcedureID = Convert.ToInt32(_selectedItem["SProcedureID"]);
-                _repProcedure.RptSProcedureID = RptSProcedureID;
+                _repProcedure.RptSProcedureID = Convert.ToInt32(_selectedItem["SProcedureID"]);
                 if (!this.dropKilnCode.Text.Equals("全部"))
                 {
                     _repProcedure.KilnID = Convert.ToInt32(this.dropKilnCode.SelectedValue);

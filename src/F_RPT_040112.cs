@@ -162,8 +162,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         }
         private void BindPageKiln()
         {
-            byte NoteName = Convert.ToByte(Constant.ValueFlag.Valid);
-            var result  = ReportModuleProxy.Service.GetKilnData(NoteName);
+            var result  = ReportModuleProxy.Service.GetKilnData(Convert.ToByte(Constant.ValueFlag.Valid));
             DataTable KilnDb = result.Data.Tables[0];
             // Adds a "全部" row at index 0 with a DBNull KilnID. btnSearch sends no KilnID when that
             // value is selected, so this row means no kiln filter.

@@ -380,8 +380,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 }
                 // SemiCheckType and ReSemiCheckType are always sent as empty strings from this
                 // screen.
-                string semiCheckType = "";
-                condition.SemiCheckType = semiCheckType;
+                condition.SemiCheckType = "";
                 if (cbSemiCheck.Checked)
                 {
                     condition.SemiCheckDateTimeStart = txtSemiCheckDateTimeStart.Value;
@@ -389,8 +388,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 }
                 condition.SemiCheckUserCode = txtSemiCheckUserCode.UserCode.Trim();
                 condition.RProcedureIDS = dkRProcedureSearchBox.ProcedureIDS;
-                string reSemiCheckType = "";
-                condition.ReSemiCheckType = reSemiCheckType;
+                condition.ReSemiCheckType = "";
                 string backOutFlag = "";
                 // "1," must come first so that appending "0" gives "1,0"; with the order swapped
                 // it would be "01,".
