@@ -234,10 +234,10 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             {
                 //查找权限
                 DataSet dstPurview = (DataSet)DoAsync(new AsyncMethod(() =>
-                                             SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID)));//[8.1]
+                                             SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID)));
                 //根据stastUser判断权限是否全部
                 //全部权限时调用查找线别函数
-                if (dstPurview != null)//[8.1]
+                if (dstPurview != null)
                 {
                     // A row with PurviewID -1 grants every line, so the IDs come from the full
                     // production line list rather than from the purview rows.

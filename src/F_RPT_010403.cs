@@ -217,9 +217,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule {
             try {
                 StringBuilder sb = new StringBuilder();
 
-                //Step4.判断该用户是否拥有生产线视图权限，没有则不可见，有则增加过滤条件
+                //判断该用户是否拥有生产线视图权限，没有则不可见，有则增加过滤条件
                 DataSet ds1 = (DataSet)DoAsync(new AsyncMethod(() => {
-                    //Step4.判断该用户是否拥有生产线视图权限，没有则不可见，有则增加过滤条件
                     return SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProductionlinePurview, LogInUserInfo.CurrentUser.UserID);
                 }));
 
