@@ -150,7 +150,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     return;
                 }
 
-                String GetColid  = string.Empty;
+                String itemColumnName  = string.Empty;
 
                 string bindName = string.Empty,bindColumnName=string.Empty;
 
@@ -162,15 +162,15 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     // DICTIONARYID. For example, item 3 with result 7 gives "Col37". The report
                     // table returned by GetRPT010102SData must use the same names, because
                     // DataPropertyName is bound to them.
-                    GetColid = "Col" + serviceResultCheckItem.Data.Tables[0].Rows[i]["DICTIONARYID"].ToString();
+                    itemColumnName = "Col" + serviceResultCheckItem.Data.Tables[0].Rows[i]["DICTIONARYID"].ToString();
                     viewcolumnname = serviceResultCheckItem.Data.Tables[0].Rows[i]["DICTIONARYVALUE"].ToString();
 
                     // Each inspection item becomes a parent header node, and its result columns
                     // are added beneath it. The node keys must equal the grid column names.
-                    TreeNode nNode = dgvSemiTestDetail.ColumnTreeView[0].Nodes.Add(GetColid, viewcolumnname);
+                    TreeNode nNode = dgvSemiTestDetail.ColumnTreeView[0].Nodes.Add(itemColumnName, viewcolumnname);
                     for (int j = 0; j < serviceResultCheckResult.Data.Tables[0].Rows.Count; j++)
                     {
-                        bindName = GetColid + serviceResultCheckResult.Data.Tables[0].Rows[j]["DICTIONARYID"].ToString();
+                        bindName = itemColumnName + serviceResultCheckResult.Data.Tables[0].Rows[j]["DICTIONARYID"].ToString();
                         bindColumnName = serviceResultCheckResult.Data.Tables[0].Rows[j]["DICTIONARYVALUE"].ToString();   
                         this.dgvSemiTestDetail.Columns.Add(bindName, bindColumnName);
                         this.dgvSemiTestDetail.Columns[bindName].DataPropertyName = bindName;

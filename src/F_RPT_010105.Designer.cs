@@ -545,8 +545,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Controls.Add(this.gbxCondition);
             this.Name = "F_RPT_010105";
             this.Text = "成型线模具使用明细表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030103_1_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_030103_1_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_010105_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_010105_Load);
             this.tsrOperate.ResumeLayout(false);
             this.tsrOperate.PerformLayout();
             this.gbxCondition.ResumeLayout(false);

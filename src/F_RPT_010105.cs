@@ -53,7 +53,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
 
         #region About Form Event
 
-        private void F_RPT_030103_1_Load(object sender, EventArgs e)
+        private void F_RPT_010105_Load(object sender, EventArgs e)
         {
             try
             {
@@ -84,7 +84,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             dgvRptProcedure.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
         }
 
-        private void F_RPT_030103_1_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_010105_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clearing the field lets the next Instance call build a new form instead of handing
             // back the closed one.

@@ -541,8 +541,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Controls.Add(this.gbxCondition);
             this.Name = "F_RPT_010106";
             this.Text = "成型线剩余注浆次数";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030103_1_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_030103_1_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_010106_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_010106_Load);
             this.tsrOperate.ResumeLayout(false);
             this.tsrOperate.PerformLayout();
             this.gbxCondition.ResumeLayout(false);

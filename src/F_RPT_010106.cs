@@ -66,7 +66,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// 窗口加载
         /// </summary>
-        private void F_RPT_030103_1_Load(object sender, EventArgs e)
+        private void F_RPT_010106_Load(object sender, EventArgs e)
         {
             try
             {
@@ -91,7 +91,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// 窗体关闭
         /// </summary>
-        private void F_RPT_030103_1_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_010106_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clearing the cache here makes the next use of Instance build a fresh form.
             _instance = null;

@@ -436,8 +436,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Name = "F_RPT_010302";
             this.RightToLeftLayout = true;
             this.Text = "商标变更明细表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_010301_1_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_010301_1_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_010302_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_010302_Load);
             this.tsrOperate.ResumeLayout(false);
             this.tsrOperate.PerformLayout();
             this.gbxCondition.ResumeLayout(false);

@@ -53,7 +53,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// 画面加载事件
         /// </summary>
-        private void F_RPT_010301_1_Load(object sender, EventArgs e)
+        private void F_RPT_010302_Load(object sender, EventArgs e)
         {
             try
             {
@@ -74,7 +74,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// 窗体关闭事件
         /// </summary>
-        private void F_RPT_010301_1_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_010302_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clears the shared instance so the next Instance call creates a fresh form.
             _instance = null;

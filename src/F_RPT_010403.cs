@@ -89,7 +89,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule {
         /// <summary>
         /// Permissions are looked up by this.Name, so renaming the form changes which rights apply.
         /// </summary>
-        private void F_RPT_010402_Load(object sender, EventArgs e) {
+        private void F_RPT_010403_Load(object sender, EventArgs e) {
             try {
                 // Only the designer columns are shown. Each one binds to a result column through
                 // its DataPropertyName.
@@ -131,7 +131,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule {
 
         #region 关闭窗体
 
-        private void F_RPT_010402_FormClosed(object sender, FormClosedEventArgs e) {
+        private void F_RPT_010403_FormClosed(object sender, FormClosedEventArgs e) {
             // Dropping the reference lets Instance build a new form the next time it is opened.
             F_RPT_010403._instance = null;
         }
@@ -740,8 +740,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule {
             this.Controls.Add(this.dgvFinishedProduction);
             this.Name = "F_RPT_010403";
             this.Text = "生产数据明细表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_010402_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_010402_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_010403_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_010403_Load);
             this.gbxCondition.ResumeLayout(false);
             this.gbxCondition.PerformLayout();
             this.tsrOperate.ResumeLayout(false);

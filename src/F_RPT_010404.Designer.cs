@@ -466,8 +466,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Name = "F_RPT_010404";
             this.RightToLeftLayout = true;
             this.Text = "在产品备份表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_010401_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_010401_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_010404_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_010404_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvInProduction)).EndInit();
             this.gbxCondition.ResumeLayout(false);
             this.gbxCondition.PerformLayout();

@@ -60,7 +60,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
 
         #region 窗体控制相关
 
-        private void F_RPT_010401_Load(object sender, EventArgs e)
+        private void F_RPT_010404_Load(object sender, EventArgs e)
         {
             try
             {
@@ -84,7 +84,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// Clearing the cached instance lets the Instance property build a new form on the next
         /// open.
         /// </summary>
-        private void F_RPT_010401_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_010404_FormClosed(object sender, FormClosedEventArgs e)
         {
             // 实例置空
             _instance = null;

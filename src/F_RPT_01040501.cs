@@ -134,7 +134,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             _instance = null;
         }
 
-        private void dgvDataJobs_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+        private void dgvData_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
         {
             //默认正常
             e.Row.Cells["valueflag"].Value = "1";
@@ -142,7 +142,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             e.Row.Cells["DisplayNo"].Value = e.Row.Index + 1;
         }
 
-        private void dgvDataJobs_CellValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvData_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -155,7 +155,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             }
         }
 
-        private void dgvDataJobs_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        private void dgvData_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             try
             {
@@ -194,7 +194,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             }
         }
 
-        private void dgvDataJobs_RowValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgvData_RowValidated(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -223,7 +223,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             }
         }
 
-        private void dgvDataJobs_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        private void dgvData_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
             this.dgvData.IsSetInputColumnsColor = true;
         }
@@ -248,7 +248,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         {
             try
             {
-                if (Conservation() == 1)
+                if (HasRowWithoutName() == 1)
                 {
                     //提示必须录入项目值
                     MessageBox.Show(String.Format(Messages.MSG_CMN_W005, "单值名"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -285,7 +285,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             }
         }
 
-        private void dgvDataJobs_Sorted(object sender, EventArgs e)
+        private void dgvData_Sorted(object sender, EventArgs e)
         {
             this.dgvData.IsSetInputColumnsColor = true;
         }
@@ -406,7 +406,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// 保存前验证数据
         /// </summary>
         /// <returns></returns>
-        private int Conservation()
+        private int HasRowWithoutName()
         {
             // Returns 1 if any row has an empty name, otherwise 0.
             int b = 0;
@@ -523,12 +523,12 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.dgvData.Tag = true;
             this.dgvData.TotalSumColumns = (List<String>)null;
             this.dgvData.ViewRowFilter = "";
-            this.dgvData.CellValidated += new DataGridViewCellEventHandler(this.dgvDataJobs_CellValidated);
-            this.dgvData.DefaultValuesNeeded += new DataGridViewRowEventHandler(this.dgvDataJobs_DefaultValuesNeeded);
-            this.dgvData.RowValidated += new DataGridViewCellEventHandler(this.dgvDataJobs_RowValidated);
-            this.dgvData.RowValidating += new DataGridViewCellCancelEventHandler(this.dgvDataJobs_RowValidating);
-            this.dgvData.Sorted += new EventHandler(this.dgvDataJobs_Sorted);
-            this.dgvData.UserAddedRow += new DataGridViewRowEventHandler(this.dgvDataJobs_UserAddedRow);
+            this.dgvData.CellValidated += new DataGridViewCellEventHandler(this.dgvData_CellValidated);
+            this.dgvData.DefaultValuesNeeded += new DataGridViewRowEventHandler(this.dgvData_DefaultValuesNeeded);
+            this.dgvData.RowValidated += new DataGridViewCellEventHandler(this.dgvData_RowValidated);
+            this.dgvData.RowValidating += new DataGridViewCellCancelEventHandler(this.dgvData_RowValidating);
+            this.dgvData.Sorted += new EventHandler(this.dgvData_Sorted);
+            this.dgvData.UserAddedRow += new DataGridViewRowEventHandler(this.dgvData_UserAddedRow);
             this.dgvData.UserDeletingRow += new DataGridViewRowCancelEventHandler(this.dgvData_UserDeletingRow);
             // 
             // name

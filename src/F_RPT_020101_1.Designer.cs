@@ -593,8 +593,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Controls.Add(this.tsrOperate);
             this.Name = "F_RPT_020101_1";
             this.Text = "产品跟踪表";
-            this.FormClosed += new FormClosedEventHandler(this.F_RPT_0201_1_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_0201_1_Load);
+            this.FormClosed += new FormClosedEventHandler(this.F_RPT_020101_1_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_020101_1_Load);
             this.gbxCondition.ResumeLayout(false);
             this.gbxCondition.PerformLayout();
             this.tsrOperate.ResumeLayout(false);

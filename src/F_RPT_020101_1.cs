@@ -62,7 +62,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// 报表模块－产品追踪表：载入事件
         /// </summary>
-        private void F_RPT_0201_1_Load(object sender, EventArgs e)
+        private void F_RPT_020101_1_Load(object sender, EventArgs e)
         {
             try
             {
@@ -182,7 +182,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// 窗体关闭单例实例为空
         /// </summary>
-        private void F_RPT_0201_1_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_020101_1_FormClosed(object sender, FormClosedEventArgs e)
         {
             _instance = null;
         }

@@ -427,8 +427,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Controls.Add(this.tsrToolStrip1);
             this.Name = "F_RPT_020105";
             this.Text = "模具跟踪表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_PC_1001_FormClosed);
-            this.Load += new System.EventHandler(this.F_PC_1001_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_020105_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_020105_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvMould)).EndInit();
             this.grpCollapsible1.ResumeLayout(false);
             this.grpCollapsible1.PerformLayout();

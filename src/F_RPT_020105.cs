@@ -47,12 +47,12 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             dgvTracking.AutoGenerateColumns = false;
         }
 
-        private void F_PC_1001_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_020105_FormClosed(object sender, FormClosedEventArgs e)
         {
             _instance = null;//页面关闭置空,保证页面只会开一个(单实例)
         }
 
-        private void F_PC_1001_Load(object sender, EventArgs e)
+        private void F_RPT_020105_Load(object sender, EventArgs e)
         {
             try
             {
