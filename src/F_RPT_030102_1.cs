@@ -1317,7 +1317,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// Conditions of the last summary search; see btnSearch_Click and
         /// CreateSearchConditionDetail.
         /// </summary>
-        RPT030102_SE _rptse1 = null;
+        RPT030102_SE _totalSearchConditions = null;
 
         /// <summary>
         /// 当前用户完成工序权限
@@ -1475,7 +1475,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     // query from this snapshot, so it matches the rows on screen even if the panel
                     // was edited afterwards. It is only refreshed from the summary tab; a search
                     // from the detail tab leaves it as it was.
-                    _rptse1 = _rptse;
+                    _totalSearchConditions = _rptse;
                     // Cleared before rebinding so the new table replaces the old binding
                     // completely. A null result leaves the grid empty.
                     this.dgvScrapTotalModule.DataSource = null;
@@ -1791,28 +1791,28 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             // call, never before. It copies from the last summary search, not from the controls on
             // the panel.
             _rptse = new RPT030102_SE();
-            // Reads _rptse1, which holds a value only after a search on the summary tab.
+            // Reads _totalSearchConditions, which holds a value only after a search on the summary tab.
             // Drill-down relies on that, because the summary grid is filled only by such a search.
-            _rptse.ProductionLineID = _rptse1.ProductionLineID;
-            _rptse.GoodsTypeCode = _rptse1.GoodsTypeCode;
-            _rptse.GoodsCode = _rptse1.GoodsCode;
-            _rptse.ProcedureIDS = _rptse1.ProcedureIDS;
-            _rptse.ScrapDateStart = _rptse1.ScrapDateStart;
-            _rptse.ScrapDateEnd = _rptse1.ScrapDateEnd;
-            _rptse.CTimeStart = _rptse1.CTimeStart;
-            _rptse.CTimeEnd = _rptse1.CTimeEnd;
-            _rptse.DTimeStart = _rptse1.DTimeStart;
-            _rptse.DTimeEnd = _rptse1.DTimeEnd;
-            _rptse.GTimeStart = _rptse1.GTimeStart;
-            _rptse.GTimeEnd = _rptse1.GTimeEnd;
-            _rptse.AuditTimeStart = _rptse1.AuditTimeStart;
-            _rptse.AuditTimeEnd = _rptse1.AuditTimeEnd;
-            _rptse.ResponProcedureIDS = _rptse1.ResponProcedureIDS;
-            _rptse.ResponUserIDS = _rptse1.ResponUserIDS;
-            _rptse.CreatUser = _rptse1.CreatUser;
-            _rptse.AuditUser = _rptse1.AuditUser;
-            _rptse.SpecialRepairFlag = _rptse1.SpecialRepairFlag;
-            _rptse.ReFireFlag = _rptse1.ReFireFlag;
+            _rptse.ProductionLineID = _totalSearchConditions.ProductionLineID;
+            _rptse.GoodsTypeCode = _totalSearchConditions.GoodsTypeCode;
+            _rptse.GoodsCode = _totalSearchConditions.GoodsCode;
+            _rptse.ProcedureIDS = _totalSearchConditions.ProcedureIDS;
+            _rptse.ScrapDateStart = _totalSearchConditions.ScrapDateStart;
+            _rptse.ScrapDateEnd = _totalSearchConditions.ScrapDateEnd;
+            _rptse.CTimeStart = _totalSearchConditions.CTimeStart;
+            _rptse.CTimeEnd = _totalSearchConditions.CTimeEnd;
+            _rptse.DTimeStart = _totalSearchConditions.DTimeStart;
+            _rptse.DTimeEnd = _totalSearchConditions.DTimeEnd;
+            _rptse.GTimeStart = _totalSearchConditions.GTimeStart;
+            _rptse.GTimeEnd = _totalSearchConditions.GTimeEnd;
+            _rptse.AuditTimeStart = _totalSearchConditions.AuditTimeStart;
+            _rptse.AuditTimeEnd = _totalSearchConditions.AuditTimeEnd;
+            _rptse.ResponProcedureIDS = _totalSearchConditions.ResponProcedureIDS;
+            _rptse.ResponUserIDS = _totalSearchConditions.ResponUserIDS;
+            _rptse.CreatUser = _totalSearchConditions.CreatUser;
+            _rptse.AuditUser = _totalSearchConditions.AuditUser;
+            _rptse.SpecialRepairFlag = _totalSearchConditions.SpecialRepairFlag;
+            _rptse.ReFireFlag = _totalSearchConditions.ReFireFlag;
         }
         /// <summary>
         /// 获取汇总数据

@@ -473,7 +473,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.tblKilnTotalModule.SelectedIndex = 0;
             this.tblKilnTotalModule.Size = new System.Drawing.Size(1119, 364);
             this.tblKilnTotalModule.TabIndex = 2;
-            this.tblKilnTotalModule.SelectedIndexChanged += new System.EventHandler(this.tblScrapTotalModule_SelectedIndexChanged);
+            this.tblKilnTotalModule.SelectedIndexChanged += new System.EventHandler(this.tblKilnTotalModule_SelectedIndexChanged);
             // 
             // tapKlinCarTotal
             // 

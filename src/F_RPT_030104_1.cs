@@ -184,7 +184,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         #endregion
         #region 事件
         
-        private void tblScrapTotalModule_SelectedIndexChanged(object sender, EventArgs e)
+        private void tblKilnTotalModule_SelectedIndexChanged(object sender, EventArgs e)
         {
             // This matches on the tab caption, so it must stay equal to tapKlinCarTotal.Text. The
             // per-car totals tab does not take product filters.
@@ -362,7 +362,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// </summary>
         private void BindPageKiln()
         {
-            ServiceResultEntity GetColumnsOneData = DoAsync<ServiceResultEntity>(
+            ServiceResultEntity kilnResult = DoAsync<ServiceResultEntity>(
                 new Func<ServiceResultEntity>(
                     () =>
                     {
@@ -372,7 +372,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 )
             );
 
-            DataTable dtKilnCode = GetColumnsOneData.Data.Tables[0];//绑定下拉列表
+            DataTable dtKilnCode = kilnResult.Data.Tables[0];//绑定下拉列表
             DataRow allRow = dtKilnCode.NewRow();
             // -99 only marks the "全部" row. CreateSearchCondition skips it by text, not by this
             // value.

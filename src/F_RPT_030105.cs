@@ -61,7 +61,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// 初始化
         /// </summary>
-        private void F_RPT_030101_1_Load(object sender, EventArgs e)
+        private void F_RPT_030105_Load(object sender, EventArgs e)
         {
             try
             {
@@ -101,7 +101,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// 退出窗口
         /// </summary>
-        private void F_RPT_030101_1_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_030105_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clears the singleton so the next Instance call builds a fresh form.
             _instance = null;
@@ -382,15 +382,15 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             {
                 StringBuilder StrPurview = new StringBuilder();
                 //获得当前用户工序权限    
-                DataSet linePurview = DoAsync(() => SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProcedurePurview, LogInUserInfo.CurrentUser.UserID));   
-                if (linePurview != null)
+                DataSet procedurePurview = DoAsync(() => SystemModuleProxy.Service.GetUserPurview((int)PurviewType.ProcedurePurview, LogInUserInfo.CurrentUser.UserID));   
+                if (procedurePurview != null)
                 {
                     // Same rule as the line permission: a PurviewID -1 row swaps in every
                     // procedure from GetProdureList.
-                    DataRow[] drArray = linePurview.Tables[0].Select("PurviewID=-1");
+                    DataRow[] drArray = procedurePurview.Tables[0].Select("PurviewID=-1");
                     if (drArray.Length == 0)
                     {
-                        foreach (DataRow dr in linePurview.Tables[0].Rows)
+                        foreach (DataRow dr in procedurePurview.Tables[0].Rows)
                         {
                             StrPurview.Append(dr[0].ToString() + ",");
                         }
@@ -407,8 +407,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     else
                     {
                         SearchProductionLineEntity line = new SearchProductionLineEntity();
-                        linePurview = SystemModuleProxy.Service.GetProdureList(line);
-                        foreach (DataRow dr in linePurview.Tables[0].Rows)
+                        procedurePurview = SystemModuleProxy.Service.GetProdureList(line);
+                        foreach (DataRow dr in procedurePurview.Tables[0].Rows)
                         {
                             StrPurview.Append(dr["ProcedureID"].ToString() + ",");
                         }

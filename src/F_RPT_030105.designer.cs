@@ -928,8 +928,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Controls.Add(this.tsrOperate);
             this.Name = "F_RPT_030105";
             this.Text = "在产产品汇总表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030101_1_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_030101_1_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030105_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_030105_Load);
             this.tsrOperate.ResumeLayout(false);
             this.tsrOperate.PerformLayout();
             this.gbxCondition.ResumeLayout(false);

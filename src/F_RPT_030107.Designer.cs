@@ -569,7 +569,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.chkOver.TabIndex = 11;
             this.chkOver.Text = "交接时间";
             this.chkOver.UseVisualStyleBackColor = true;
-            this.chkOver.CheckedChanged += new System.EventHandler(this.chkOut_CheckedChanged);
+            this.chkOver.CheckedChanged += new System.EventHandler(this.chkOver_CheckedChanged);
             // 
             // chkPDate
             // 
@@ -581,7 +581,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.chkPDate.TabIndex = 3;
             this.chkPDate.Text = "生产时间";
             this.chkPDate.UseVisualStyleBackColor = true;
-            this.chkPDate.CheckedChanged += new System.EventHandler(this.chkOver_CheckedChanged);
+            this.chkPDate.CheckedChanged += new System.EventHandler(this.chkPDate_CheckedChanged);
             // 
             // c_Label5
             // 
@@ -1029,8 +1029,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Controls.Add(this.tblReportModule);
             this.Name = "F_RPT_030107";
             this.Text = "工序交接数量汇总表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030103_1_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_030103_1_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030107_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_030107_Load);
             this.tapReportModuleDetail.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRptProcedureDetail)).EndInit();
             this.tsrOperate.ResumeLayout(false);

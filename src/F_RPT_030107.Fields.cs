@@ -19,6 +19,6 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// Conditions of the last total search, copied for each drill-down.
         /// </summary>
-        private RPT030107_SE _rptse1 = null;
+        private RPT030107_SE _totalSearchConditions = null;
     }
 }

@@ -45,7 +45,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             }
         }
 
-        private void F_RPT_030103_1_Load(object sender, EventArgs e)
+        private void F_RPT_030107_Load(object sender, EventArgs e)
         {
 
             try
@@ -97,7 +97,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             }
         }
 
-        private void F_RPT_030103_1_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_030107_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Lets Instance build a new form after this one closes.
             _instance = null;
@@ -134,11 +134,11 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 }
 
                 CreateSearchCondition();
-                // Only a total search stores its conditions in _rptse1. Row drill-downs copy from
+                // Only a total search stores its conditions in _totalSearchConditions. Row drill-downs copy from
                 // there, so a search on the detail tab leaves those conditions unchanged.
                 if (tblReportModule.SelectedIndex == 0)
                 {
-                    _rptse1 = _rptse;
+                    _totalSearchConditions = _rptse;
                     // Clearing the source first makes the grid drop the old rows even when the new
                     // result is null.
                     dgvRptProcedure.DataSource = null;
@@ -192,7 +192,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// Opens the detail tab for the double-clicked total row. It starts from the last total
         /// search and narrows by the row's keys. Rows exist only after a total search, and that
-        /// search sets _rptse1 first.
+        /// search sets _totalSearchConditions first.
         /// </summary>
         private void dgvRptProcedure_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
@@ -267,7 +267,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// Wired to chkPDate. Enables the production-time pickers, and resets them to today when
         /// unchecked.
         /// </summary>
-        private void chkOver_CheckedChanged(object sender, EventArgs e)
+        private void chkPDate_CheckedChanged(object sender, EventArgs e)
         {
             if (chkPDate.Checked)
             {
@@ -286,7 +286,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// Wired to chkOver. Does the same for the hand-over-time pickers.
         /// </summary>
-        private void chkOut_CheckedChanged(object sender, EventArgs e)
+        private void chkOver_CheckedChanged(object sender, EventArgs e)
         {
             if (chkOver.Checked)
             {
@@ -383,37 +383,37 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         }
 
         /// <summary>
-        /// Rebuilds _rptse as a field-by-field copy of _rptse1. The row keys set afterwards then
+        /// Rebuilds _rptse as a field-by-field copy of _totalSearchConditions. The row keys set afterwards then
         /// change only this drill-down and not the saved total conditions.
         /// </summary>
         private void CreateSearchConditionDetail()
         {
             _rptse = new RPT030107_SE();
-            _rptse.ProductionLineID = _rptse1.ProductionLineID;
-            _rptse.GroutingUserCode = _rptse1.GroutingUserCode;
-            _rptse.GoodsTypeCode = _rptse1.GoodsTypeCode;
-            _rptse.GoodsCode =  _rptse1.GoodsCode;
-            _rptse.ProcedureIDS = _rptse1.ProcedureIDS;
-            _rptse.UserIDS = _rptse1.UserIDS;
-            _rptse.OverProcedureIDS = _rptse1.OverProcedureIDS;
-            _rptse.OverUserIDS = _rptse1.OverUserIDS;
+            _rptse.ProductionLineID = _totalSearchConditions.ProductionLineID;
+            _rptse.GroutingUserCode = _totalSearchConditions.GroutingUserCode;
+            _rptse.GoodsTypeCode = _totalSearchConditions.GoodsTypeCode;
+            _rptse.GoodsCode =  _totalSearchConditions.GoodsCode;
+            _rptse.ProcedureIDS = _totalSearchConditions.ProcedureIDS;
+            _rptse.UserIDS = _totalSearchConditions.UserIDS;
+            _rptse.OverProcedureIDS = _totalSearchConditions.OverProcedureIDS;
+            _rptse.OverUserIDS = _totalSearchConditions.OverUserIDS;
 
 
-            _rptse.PTimeStart = _rptse1.PTimeStart;
-            _rptse.PTimeEnd = _rptse1.PTimeEnd;
+            _rptse.PTimeStart = _totalSearchConditions.PTimeStart;
+            _rptse.PTimeEnd = _totalSearchConditions.PTimeEnd;
 
-            _rptse.OverTimeStart = _rptse1.OverTimeStart;
-            _rptse.OverTimeEnd =_rptse1.OverTimeEnd;
+            _rptse.OverTimeStart = _totalSearchConditions.OverTimeStart;
+            _rptse.OverTimeEnd =_totalSearchConditions.OverTimeEnd;
 
 
-            _rptse.DTimeStart = _rptse1.DTimeStart;
-            _rptse.DTimeEnd = _rptse1.DTimeEnd;
+            _rptse.DTimeStart = _totalSearchConditions.DTimeStart;
+            _rptse.DTimeEnd = _totalSearchConditions.DTimeEnd;
 
-            _rptse.GTimeStart = _rptse1.GTimeStart;
-            _rptse.GTimeEnd = _rptse1.GTimeEnd;
-            _rptse.Specialrepairflag = _rptse1.Specialrepairflag;
+            _rptse.GTimeStart = _totalSearchConditions.GTimeStart;
+            _rptse.GTimeEnd = _totalSearchConditions.GTimeEnd;
+            _rptse.Specialrepairflag = _totalSearchConditions.Specialrepairflag;
 
-            _rptse.DisPUserCode = _rptse1.DisPUserCode;
+            _rptse.DisPUserCode = _totalSearchConditions.DisPUserCode;
 
         }
         /// <summary>

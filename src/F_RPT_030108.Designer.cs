@@ -556,8 +556,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Controls.Add(this.gbxCondition);
             this.Name = "F_RPT_030108";
             this.Text = "成型信息汇总表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030103_1_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_030103_1_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030108_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_030108_Load);
             this.tsrOperate.ResumeLayout(false);
             this.tsrOperate.PerformLayout();
             this.gbxCondition.ResumeLayout(false);

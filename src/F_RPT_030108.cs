@@ -59,7 +59,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void F_RPT_030103_1_Load(object sender, EventArgs e)
+        private void F_RPT_030108_Load(object sender, EventArgs e)
         {
             try
             {
@@ -99,7 +99,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void F_RPT_030103_1_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_030108_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clearing the instance here lets Instance build a new form the next time it is
             // opened.

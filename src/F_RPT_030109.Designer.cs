@@ -444,7 +444,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.chkBack.TabIndex = 11;
             this.chkBack.Text = "撤销时间";
             this.chkBack.UseVisualStyleBackColor = true;
-            this.chkBack.CheckedChanged += new System.EventHandler(this.chkOut_CheckedChanged);
+            this.chkBack.CheckedChanged += new System.EventHandler(this.chkBack_CheckedChanged);
             // 
             // chkPDate
             // 
@@ -456,7 +456,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.chkPDate.TabIndex = 3;
             this.chkPDate.Text = "生产时间";
             this.chkPDate.UseVisualStyleBackColor = true;
-            this.chkPDate.CheckedChanged += new System.EventHandler(this.chkOver_CheckedChanged);
+            this.chkPDate.CheckedChanged += new System.EventHandler(this.chkPDate_CheckedChanged);
             // 
             // c_Label3
             // 
@@ -810,8 +810,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Controls.Add(this.tblReportModule);
             this.Name = "F_RPT_030109";
             this.Text = "撤销产品汇总表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030103_1_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_030103_1_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030109_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_030109_Load);
             this.tapReportModuleDetail.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRptProcedureDetail)).EndInit();
             this.tsrOperate.ResumeLayout(false);

@@ -20,7 +20,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
     {
         private static F_RPT_030109 _instance;
         private RPT030109_SE _rptse = null;
-        private RPT030109_SE _rptse1 = null;
+        private RPT030109_SE _totalSearchConditions = null;
         private string _currentUserPurview = null;
         private string _currentUserLinePuview = null;
         public F_RPT_030109()
@@ -53,7 +53,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void F_RPT_030103_1_Load(object sender, EventArgs e)
+        private void F_RPT_030109_Load(object sender, EventArgs e)
         {
             try
             {
@@ -110,7 +110,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param> 
-        private void F_RPT_030103_1_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_030109_FormClosed(object sender, FormClosedEventArgs e)
         {
             // The static reference is cleared on close, so the next Instance call builds a new
             // form.
@@ -144,7 +144,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     // Keep the summary conditions as a snapshot for drill-down. It is set only by
                     // a search on the summary tab. A search on the detail tab replaces _rptse but
                     // leaves this snapshot alone.
-                    _rptse1 = _rptse;
+                    _totalSearchConditions = _rptse;
                     // The grid is cleared before the query. If the query throws, the grid is left
                     // empty rather than showing the old result. A null result also leaves it
                     // empty.
@@ -203,7 +203,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 string GoodsId = row.Cells["GoodsId"].Value.ToString();
                 string userid = row.Cells["Userid"].Value.ToString();
                 string ProcedureId = row.Cells["ProcedureId"].Value.ToString();
-                string goodscode2 = row.Cells["goodstypecode2"].Value.ToString();
+                string goodsTypeCode = row.Cells["goodstypecode2"].Value.ToString();
                 // The branches are checked in priority order, most specific first. A product row
                 // filters by product, procedure and worker. A second-level type row filters by
                 // procedure and type, and keeps the worker from the snapshot. A procedure-only row
@@ -223,14 +223,14 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     dgvRptProcedureDetail.DataSource = null;
                     dgvRptProcedureDetail.DataSource = this.GetSearchDetailData();
                 }
-                else if (!string.IsNullOrEmpty(goodscode2))
+                else if (!string.IsNullOrEmpty(goodsTypeCode))
                 {
                     dgvRptProcedureDetail.DataSource = null;
                     tblReportModule.SelectTab(1);
                     CreateSearchConditionDetail();
 
                     _rptse.ProcedureIDS = ProcedureId;
-                    _rptse.GoodsTypeCode = goodscode2;
+                    _rptse.GoodsTypeCode = goodsTypeCode;
                     dgvRptProcedureDetail.DataSource = null;
                     dgvRptProcedureDetail.DataSource = this.GetSearchDetailData();
                 }
@@ -267,7 +267,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void chkOver_CheckedChanged(object sender, EventArgs e)
+        private void chkPDate_CheckedChanged(object sender, EventArgs e)
         {
             if (this.chkPDate.Checked)
             {
@@ -289,7 +289,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void chkOut_CheckedChanged(object sender, EventArgs e)
+        private void chkBack_CheckedChanged(object sender, EventArgs e)
         {
             if (this.chkBack.Checked)
             {
@@ -355,23 +355,23 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             // leak one drill-down's filters into the next.
             _rptse = new RPT030109_SE();
             //-生产线
-            _rptse.ProductionLineID = _rptse1.ProductionLineID;
+            _rptse.ProductionLineID = _totalSearchConditions.ProductionLineID;
             //-撤销工号
-            _rptse.BackUserCode = _rptse1.BackUserCode;
+            _rptse.BackUserCode = _totalSearchConditions.BackUserCode;
             // 产品类别编号
-            _rptse.GoodsTypeCode = _rptse1.GoodsTypeCode;
+            _rptse.GoodsTypeCode = _totalSearchConditions.GoodsTypeCode;
             //-产品编码
-            _rptse.GoodsCode = _rptse1.GoodsCode;
+            _rptse.GoodsCode = _totalSearchConditions.GoodsCode;
             //-工序Id 
-            _rptse.ProcedureIDS = _rptse1.ProcedureIDS;
+            _rptse.ProcedureIDS = _totalSearchConditions.ProcedureIDS;
             //-工号Id
-            _rptse.UserIDS = _rptse1.UserIDS;
+            _rptse.UserIDS = _totalSearchConditions.UserIDS;
             //生产时间
-            _rptse.PTimeStart = _rptse1.PTimeStart;
-            _rptse.PTimeEnd = _rptse1.PTimeEnd;
+            _rptse.PTimeStart = _totalSearchConditions.PTimeStart;
+            _rptse.PTimeEnd = _totalSearchConditions.PTimeEnd;
             //撤销时间
-            _rptse.BackTimeStart = _rptse1.BackTimeStart;
-            _rptse.BackTimeEnd = _rptse1.BackTimeEnd;
+            _rptse.BackTimeStart = _totalSearchConditions.BackTimeStart;
+            _rptse.BackTimeEnd = _totalSearchConditions.BackTimeEnd;
         }
 
         /// <summary>

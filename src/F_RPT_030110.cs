@@ -309,30 +309,30 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             {
                 // Builds the query entity from the filter controls. Date bounds are assigned only
                 // for checked ranges; unchecked ranges keep the entity's default values.
-                SemiCheckEntity CoalUnion = new SemiCheckEntity();
-                CoalUnion.CProcedureIDS = this.dkCProcedureSearchBox.ProcedureIDS;
+                SemiCheckEntity semiCheckCondition = new SemiCheckEntity();
+                semiCheckCondition.CProcedureIDS = this.dkCProcedureSearchBox.ProcedureIDS;
 
                 if (this.cbCDateTime.Checked)
                 {
-                    CoalUnion.CDateTimeStart = this.txtCDateTimeStart.Value;
-                    CoalUnion.CDateTimeEnd = this.txtCDateTimeEnd.Value;
+                    semiCheckCondition.CDateTimeStart = this.txtCDateTimeStart.Value;
+                    semiCheckCondition.CDateTimeEnd = this.txtCDateTimeEnd.Value;
                 }
                 // Codes are trimmed here. The boxes already upper-case input through
                 // CharacterCasing.
-                CoalUnion.CUserCode = this.txtCUserCode.Text.Trim();
+                semiCheckCondition.CUserCode = this.txtCUserCode.Text.Trim();
                 // Concatenating with "" turns a null SearchedValue into an empty string.
-                CoalUnion.GoodsTypeCode = this.scbGoodsType.SearchedValue + "";
-                CoalUnion.GoodsCode = this.txtGoodsCode.Text.Trim();
-                CoalUnion.GroutingUserCode = this.txtGroutingUserCode.Text.Trim();
+                semiCheckCondition.GoodsTypeCode = this.scbGoodsType.SearchedValue + "";
+                semiCheckCondition.GoodsCode = this.txtGoodsCode.Text.Trim();
+                semiCheckCondition.GroutingUserCode = this.txtGroutingUserCode.Text.Trim();
                 if (this.cbGroutingDate.Checked)
                 {
-                    CoalUnion.GroutingDateTimeStart = this.txtGroutingDateTimeStart.Value;
-                    CoalUnion.GroutingDateTimeEnd = this.txtGroutingDateTimeEnd.Value;
+                    semiCheckCondition.GroutingDateTimeStart = this.txtGroutingDateTimeStart.Value;
+                    semiCheckCondition.GroutingDateTimeEnd = this.txtGroutingDateTimeEnd.Value;
                 }
                 if (this.cbDeliveryDate.Checked)
                 {
-                    CoalUnion.DeliveryDateTimeStart = this.txtDeliveryDateTimeStart.Value;
-                    CoalUnion.DeliveryDateTimeEnd = this.txtDeliveryDateTimeEnd.Value;
+                    semiCheckCondition.DeliveryDateTimeStart = this.txtDeliveryDateTimeStart.Value;
+                    semiCheckCondition.DeliveryDateTimeEnd = this.txtDeliveryDateTimeEnd.Value;
                 }
                 // Selected values are joined with commas. For example, {1, 3} gives "1,3", and an
                 // empty selection gives "".
@@ -347,16 +347,16 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     // Removes the separator left after the last value.
                     strSemicheckType = strSemicheckType.TrimEnd(',');
                 }
-                CoalUnion.SemiCheckType = strSemicheckType;
+                semiCheckCondition.SemiCheckType = strSemicheckType;
                 if (this.cbSemiCheck.Checked)
                 {
-                    CoalUnion.SemiCheckDateTimeStart = this.txtSemiCheckDateTimeStart.Value;
-                    CoalUnion.SemiCheckDateTimeEnd = this.txtSemiCheckDateTimeEnd.Value;
+                    semiCheckCondition.SemiCheckDateTimeStart = this.txtSemiCheckDateTimeStart.Value;
+                    semiCheckCondition.SemiCheckDateTimeEnd = this.txtSemiCheckDateTimeEnd.Value;
                 }
-                CoalUnion.SemiCheckUserCode = this.txtSemiCheckUserCode.Text.Trim();
-                CoalUnion.RProcedureIDS = this.dkRProcedureSearchBox.ProcedureIDS;
+                semiCheckCondition.SemiCheckUserCode = this.txtSemiCheckUserCode.Text.Trim();
+                semiCheckCondition.RProcedureIDS = this.dkRProcedureSearchBox.ProcedureIDS;
 
-                CoalUnion.ReworkUserCode = this.txtReworkUserCode.Text.Trim();
+                semiCheckCondition.ReworkUserCode = this.txtReworkUserCode.Text.Trim();
                 // Same comma join as the inspection status list, applied to re-inspection values.
                 object[] objReSemicheckType = this.chkReSemiCheckType.SelectedValues;
                 string strReSemicheckType = "";
@@ -368,16 +368,16 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     }
                     strReSemicheckType = strReSemicheckType.TrimEnd(',');
                 }
-                CoalUnion.ReSemiCheckType = strReSemicheckType;
+                semiCheckCondition.ReSemiCheckType = strReSemicheckType;
                 if (this.cbReSemiCheck.Checked)
                 {
-                    CoalUnion.ReSemiCheckDateTimeStart = this.txtReSemiCheckDateTimeStart.Value;
-                    CoalUnion.ReSemiCheckDateTimeEnd = this.txtReSemiCheckDateTimeEnd.Value;
+                    semiCheckCondition.ReSemiCheckDateTimeStart = this.txtReSemiCheckDateTimeStart.Value;
+                    semiCheckCondition.ReSemiCheckDateTimeEnd = this.txtReSemiCheckDateTimeEnd.Value;
                 }
-                CoalUnion.ReSemiCheckUserCode = this.txtReSemiCheckUserCode.Text.Trim();
+                semiCheckCondition.ReSemiCheckUserCode = this.txtReSemiCheckUserCode.Text.Trim();
 
                 // Only Data is returned; the caller handles a null result.
-                return ReportModuleProxy.Service.GetRPT030110Data(CoalUnion).Data;
+                return ReportModuleProxy.Service.GetRPT030110Data(semiCheckCondition).Data;
             }
             catch (Exception ex)
             {

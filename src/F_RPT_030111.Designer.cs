@@ -469,8 +469,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Controls.Add(this.gbSelect);
             this.Name = "F_RPT_030111";
             this.Text = "工序收发存汇总表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030110_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_030110_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030111_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_030111_Load);
             this.gbSelect.ResumeLayout(false);
             this.gbSelect.PerformLayout();
             this.tsrOperate.ResumeLayout(false);

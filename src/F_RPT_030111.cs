@@ -95,11 +95,11 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     for (int i = 11; i < dt.Columns.Count; i++)
                     {
                         System.Data.DataColumn dc = dt.Columns[i];
-                        DataGridViewTextBoxColumn han = new DataGridViewTextBoxColumn();
-                        han.DataPropertyName = dc.ColumnName;
-                        han.HeaderText = dc.ColumnName;
-                        han.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                        dgvPT.Columns.Add(han);
+                        DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();
+                        column.DataPropertyName = dc.ColumnName;
+                        column.HeaderText = dc.ColumnName;
+                        column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                        dgvPT.Columns.Add(column);
                     }
 
 
@@ -149,7 +149,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void F_RPT_030110_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_030111_FormClosed(object sender, FormClosedEventArgs e)
         {
             // The next Instance call then builds a new form instead of returning this closed one.
             _instance = null;
@@ -167,7 +167,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             dgvPT.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
         }
 
-        private void F_RPT_030110_Load(object sender, EventArgs e)
+        private void F_RPT_030111_Load(object sender, EventArgs e)
         {
             try
             {
@@ -212,14 +212,14 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         {
             try
             {
-                ServiceResultEntity se1 = ReportModuleProxy.Service.GetRPT030111SData(se);
+                ServiceResultEntity result = ReportModuleProxy.Service.GetRPT030111SData(se);
 
-                if (se1.Data == null || se1.Data.Tables.Count == 0)
+                if (result.Data == null || result.Data.Tables.Count == 0)
                 {
                     // The caller treats null the same as an empty table.
                     return null;
                 }
-                return se1.Data.Tables[0];
+                return result.Data.Tables[0];
             }
             catch (Exception ex)
             {

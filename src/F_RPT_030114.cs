@@ -56,7 +56,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// 界面关闭时置空单例
         /// </summary>
-        private void F_PC_1001_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_030114_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Without this reset, Instance would keep returning the closed form.
             _instance = null;
@@ -65,7 +65,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// 界面加载时初始化界面数据
         /// </summary>
-        private void F_PC_1001_Load(object sender, EventArgs e)
+        private void F_RPT_030114_Load(object sender, EventArgs e)
         {
             try
             {
@@ -565,8 +565,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Controls.Add(this.tsrToolStrip1);
             this.Name = "F_RPT_030114";
             this.Text = "废弃产品汇总表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_PC_1001_FormClosed);
-            this.Load += new System.EventHandler(this.F_PC_1001_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030114_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_030114_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvSum)).EndInit();
             this.grpCollapsible1.ResumeLayout(false);
             this.grpCollapsible1.PerformLayout();

@@ -877,8 +877,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Controls.Add(this.gbSelect);
             this.Name = "F_RPT_030115";
             this.Text = "废品损失汇总表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030110_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_030110_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030115_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_030115_Load);
             this.gbSelect.ResumeLayout(false);
             this.gbSelect.PerformLayout();
             this.tsrOperate.ResumeLayout(false);

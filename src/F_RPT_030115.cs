@@ -207,7 +207,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Close();
         }
 
-        private void F_RPT_030110_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_030115_FormClosed(object sender, FormClosedEventArgs e)
         {
             // This lets the next Instance call build a new form instead of returning the closed
             // one.
@@ -222,7 +222,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             dgvSemi.AutoResizeColumns();
         }
 
-        private void F_RPT_030110_Load(object sender, EventArgs e)
+        private void F_RPT_030115_Load(object sender, EventArgs e)
         {
             try
             {

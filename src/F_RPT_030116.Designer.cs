@@ -867,8 +867,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Controls.Add(this.gbSelect);
             this.Name = "F_RPT_030116";
             this.Text = "成型存坯汇总表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030110_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_030110_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030116_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_030116_Load);
             this.gbSelect.ResumeLayout(false);
             this.gbSelect.PerformLayout();
             this.tsrOperate.ResumeLayout(false);

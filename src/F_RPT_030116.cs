@@ -18,8 +18,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         #region private member
 
         private static F_RPT_030116 _instance;
-        private ClientRequestEntity _cre1 = null;
-        private ClientRequestEntity _cre2 = null;
+        private ClientRequestEntity _goodsRequest = null;
+        private ClientRequestEntity _userRequest = null;
 
         #endregion
 
@@ -72,25 +72,25 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     // A new request is built on every search, so the detail keys that a
                     // double-click adds (GoodsID, LineID, UserID) never carry into the next
                     // summary query.
-                    _cre1 = new ClientRequestEntity();
-                    _cre1.NameSpace = "R03";
-                    _cre1.Name = "R030116Goods";
-                    _cre1.Properties["LineCode"] = txtLinCode.Text.Trim();
-                    _cre1.Properties["UserCode"] = txtUserCode.Text.Trim();
+                    _goodsRequest = new ClientRequestEntity();
+                    _goodsRequest.NameSpace = "R03";
+                    _goodsRequest.Name = "R030116Goods";
+                    _goodsRequest.Properties["LineCode"] = txtLinCode.Text.Trim();
+                    _goodsRequest.Properties["UserCode"] = txtUserCode.Text.Trim();
                     // string.Concat turns a null SearchedValue into an empty string, so the key is
                     // always present.
-                    _cre1.Properties["GoodsTypeCode"] = string.Concat(scbGoodsType.SearchedValue);
-                    _cre1.Properties["GoodsCode"] = txtGoodsCode.Text.Trim();
+                    _goodsRequest.Properties["GoodsTypeCode"] = string.Concat(scbGoodsType.SearchedValue);
+                    _goodsRequest.Properties["GoodsCode"] = txtGoodsCode.Text.Trim();
 
                     // The date keys are sent only while the box is checked. Otherwise the request
                     // carries no date range at all.
                     if (chkGDate.Checked)
                     {
-                        _cre1.Properties["DateBegin"] = txtTimeStart.Value;
-                        _cre1.Properties["DateEnd"] = txtTimeEnd.Value;
+                        _goodsRequest.Properties["DateBegin"] = txtTimeStart.Value;
+                        _goodsRequest.Properties["DateEnd"] = txtTimeEnd.Value;
                     }
 
-                    var sr = DoAsync(() => ReportModuleProxy.Service.DoRequest(_cre1));
+                    var sr = DoAsync(() => ReportModuleProxy.Service.DoRequest(_goodsRequest));
                     // The grid is bound only when at least one row came back. With zero rows it
                     // stays unbound and Rows[0] is never touched.
                     if (sr != null && sr.Data != null && sr.Data.Tables.Count > 0
@@ -107,21 +107,21 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     //成型工号汇总表
                     dgvG2.DataSource = null;
 
-                    _cre2 = new ClientRequestEntity();
-                    _cre2.NameSpace = "R03";
-                    _cre2.Name = "R030116User";
-                    _cre2.Properties["LineCode"] = txtLinCode.Text.Trim();
-                    _cre2.Properties["UserCode"] = txtUserCode.Text.Trim();
-                    _cre2.Properties["GoodsTypeCode"] = string.Concat(scbGoodsType.SearchedValue);
-                    _cre2.Properties["GoodsCode"] = txtGoodsCode.Text.Trim();
+                    _userRequest = new ClientRequestEntity();
+                    _userRequest.NameSpace = "R03";
+                    _userRequest.Name = "R030116User";
+                    _userRequest.Properties["LineCode"] = txtLinCode.Text.Trim();
+                    _userRequest.Properties["UserCode"] = txtUserCode.Text.Trim();
+                    _userRequest.Properties["GoodsTypeCode"] = string.Concat(scbGoodsType.SearchedValue);
+                    _userRequest.Properties["GoodsCode"] = txtGoodsCode.Text.Trim();
 
                     if (chkGDate.Checked)
                     {
-                        _cre2.Properties["DateBegin"] = txtTimeStart.Value;
-                        _cre2.Properties["DateEnd"] = txtTimeEnd.Value;
+                        _userRequest.Properties["DateBegin"] = txtTimeStart.Value;
+                        _userRequest.Properties["DateEnd"] = txtTimeEnd.Value;
                     }
 
-                    var sr = DoAsync(() => ReportModuleProxy.Service.DoRequest(_cre2));
+                    var sr = DoAsync(() => ReportModuleProxy.Service.DoRequest(_userRequest));
                     if (sr != null && sr.Data != null && sr.Data.Tables.Count > 0
                         && sr.Data.Tables[0].Rows.Count > 0)
                     {
@@ -196,7 +196,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// Form Closed
         /// </summary>
-        private void F_RPT_030110_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_030116_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clearing the singleton on close makes Instance build a new form next time instead of
             // returning the closed one.
@@ -216,7 +216,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// F_RPT_030116 窗体的加载
         /// </summary>
-        private void F_RPT_030110_Load(object sender, EventArgs e)
+        private void F_RPT_030116_Load(object sender, EventArgs e)
         {
             try
             {
@@ -272,18 +272,18 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             {
                 dgvG3.DataSource = null;
 
-                _cre1.NameSpace = "R03";
-                _cre1.Name = "R030116D";
+                _goodsRequest.NameSpace = "R03";
+                _goodsRequest.Name = "R030116D";
                 // The request from the last product search is reused, so its line, worker,
                 // category, product code and date filters also narrow the detail list. Only the
                 // request name changes and GoodsID is added. This relies on a search having run on
                 // this tab before the grid has rows to click.
-                _cre1.Properties["GoodsID"] = dgvG1.CurrentRow.Cells["g1GOODSID"].Value;
+                _goodsRequest.Properties["GoodsID"] = dgvG1.CurrentRow.Cells["g1GOODSID"].Value;
 
                 // The view switches to the detail tab before the query, because dgvG3 lives on
                 // that page.
                 tabControl1.SelectedIndex = 2;
-                var sr = DoAsync(() => ReportModuleProxy.Service.DoRequest(_cre1));
+                var sr = DoAsync(() => ReportModuleProxy.Service.DoRequest(_goodsRequest));
                 if (sr != null && sr.Data != null && sr.Data.Tables.Count > 0
                     && sr.Data.Tables[0].Rows.Count > 0)
                 {
@@ -310,17 +310,17 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             {
                 dgvG3.DataSource = null;
 
-                _cre2.NameSpace = "R03";
-                _cre2.Name = "R030116D";
+                _userRequest.NameSpace = "R03";
+                _userRequest.Name = "R030116D";
                 // The IDs come from hidden columns (g2groutinglineid, g2userid, g2GOODSID). Those
                 // columns must stay in the grid even though they are invisible, or the cell lookup
                 // by name fails.
-                _cre2.Properties["LineID"] = dgvG2.CurrentRow.Cells["g2groutinglineid"].Value;
-                _cre2.Properties["UserID"] = dgvG2.CurrentRow.Cells["g2userid"].Value;
-                _cre2.Properties["GoodsID"] = dgvG2.CurrentRow.Cells["g2GOODSID"].Value;
+                _userRequest.Properties["LineID"] = dgvG2.CurrentRow.Cells["g2groutinglineid"].Value;
+                _userRequest.Properties["UserID"] = dgvG2.CurrentRow.Cells["g2userid"].Value;
+                _userRequest.Properties["GoodsID"] = dgvG2.CurrentRow.Cells["g2GOODSID"].Value;
 
                 tabControl1.SelectedIndex = 2;
-                var sr = DoAsync(() => ReportModuleProxy.Service.DoRequest(_cre2));
+                var sr = DoAsync(() => ReportModuleProxy.Service.DoRequest(_userRequest));
                 if (sr != null && sr.Data != null && sr.Data.Tables.Count > 0
                     && sr.Data.Tables[0].Rows.Count > 0)
                 {

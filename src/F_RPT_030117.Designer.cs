@@ -526,7 +526,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.dgvUndoTotal.Tag = true;
             this.dgvUndoTotal.TotalSumColumns = null;
             this.dgvUndoTotal.ViewRowFilter = "";
-            this.dgvUndoTotal.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvScrapTotalModule_CellDoubleClick);
+            this.dgvUndoTotal.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvUndoTotal_CellDoubleClick);
             // 
             // CreateTime
             // 
@@ -582,8 +582,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Controls.Add(this.tsrOperate);
             this.Name = "F_RPT_030117";
             this.Text = "产成品交接撤销汇总表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030102_1_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_030102_1_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030117_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_030117_Load);
             this.tsrOperate.ResumeLayout(false);
             this.tsrOperate.PerformLayout();
             this.gbxCondition.ResumeLayout(false);

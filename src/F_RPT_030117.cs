@@ -67,7 +67,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// 界面初始化事件
         /// </summary>
-        private void F_RPT_030102_1_Load(object sender, EventArgs e)
+        private void F_RPT_030117_Load(object sender, EventArgs e)
         {
             try
             {
@@ -130,7 +130,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// 撤销汇总数据双击事件
         /// </summary>
-        private void dgvScrapTotalModule_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvUndoTotal_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -254,7 +254,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Close();
         }
 
-        private void F_RPT_030102_1_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_030117_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clears the shared instance so the next Instance call builds a fresh form.
             _instance = null;

@@ -38,13 +38,13 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule {
         }
 
         #region Form events
-        private void F_PC_1001_FormClosed(object sender, FormClosedEventArgs e) {
+        private void F_RPT_030118_FormClosed(object sender, FormClosedEventArgs e) {
             // Clearing the cached form lets Instance build a new one after a close instead of
             // handing back the closed form.
             _instance = null;
         }
 
-        private void F_PC_1001_Load(object sender, EventArgs e) {
+        private void F_RPT_030118_Load(object sender, EventArgs e) {
             try {
 
                 // The year starts at the current year on each load.
@@ -84,11 +84,11 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule {
                 this.tsrToolStrip1.Focus();
                 ClientRequestEntity cre = new ClientRequestEntity() { NameSpace = "R03", Name = "R030118Data" };
                 // Reading .Value throws if the picker holds no date.
-                int nowYear = this.dtpYear1.Value.Value.Year;
+                int selectedYear = this.dtpYear1.Value.Value.Year;
                 // Example: year 2024 gives 2023-12-01 to 2024-12-01, the span behind the grid's
                 // columns, which run m12, m01 … m11.
-                cre.Properties["DateBegin"] = new DateTime(nowYear - 1, 12, 1);
-                cre.Properties["DateEnd"] = new DateTime(nowYear, 12, 1);
+                cre.Properties["DateBegin"] = new DateTime(selectedYear - 1, 12, 1);
+                cre.Properties["DateEnd"] = new DateTime(selectedYear, 12, 1);
                 
                 ServiceResultEntity tempResult = base.DoAsync<ServiceResultEntity>(new Func<ServiceResultEntity>(() => {
                     return ReportModuleProxy.Service.DoRequest(cre);
@@ -499,8 +499,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule {
             this.Controls.Add(this.tsrToolStrip1);
             this.Name = "F_RPT_030118";
             this.Text = "年度各工序月产量统计表";
-            this.FormClosed += new FormClosedEventHandler(this.F_PC_1001_FormClosed);
-            this.Load += new EventHandler(this.F_PC_1001_Load);
+            this.FormClosed += new FormClosedEventHandler(this.F_RPT_030118_FormClosed);
+            this.Load += new EventHandler(this.F_RPT_030118_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvSum)).EndInit();
             this.grpCollapsible1.ResumeLayout(false);
             this.grpCollapsible1.PerformLayout();

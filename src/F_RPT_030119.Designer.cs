@@ -42,7 +42,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary> 
         /// 窗体外部关闭
         /// </summary>
-        private void F_PC_1001_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_030119_FormClosed(object sender, FormClosedEventArgs e)
         {
             F_RPT_030119._instance = null;
         }
@@ -50,7 +50,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary> 
         /// 窗体初始化处理
         /// </summary>
-        private void F_PC_1001_Load(object sender, EventArgs e)
+        private void F_RPT_030119_Load(object sender, EventArgs e)
         {
             try
             {
@@ -535,8 +535,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Margin = new System.Windows.Forms.Padding(4);
             this.Name = "F_RPT_030119";
             this.Text = "半检返修缺陷汇总表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_PC_1001_FormClosed);
-            this.Load += new System.EventHandler(this.F_PC_1001_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_030119_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_030119_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvSum)).EndInit();
             this.grpCollapsible1.ResumeLayout(false);
             this.grpCollapsible1.PerformLayout();
