@@ -633,8 +633,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Controls.Add(this.gbxCondition);
             this.Name = "F_RPT_040105";
             this.Text = "质量报表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_040104_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_040104_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_040105_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_040105_Load);
             this.tsrOperate.ResumeLayout(false);
             this.tsrOperate.PerformLayout();
             this.gbxCondition.ResumeLayout(false);

@@ -62,7 +62,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void F_RPT_040104_Load(object sender, EventArgs e)
+        private void F_RPT_040105_Load(object sender, EventArgs e)
         {
             try
             {
@@ -110,7 +110,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void F_RPT_040104_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_040105_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clearing the reference lets the next Instance call build a fresh form.
             _instance = null;

@@ -75,7 +75,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void F_RPT_040104_Load(object sender, EventArgs e)
+        private void F_RPT_040106_Load(object sender, EventArgs e)
         {
             try
             {
@@ -112,7 +112,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void F_RPT_040104_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_040106_FormClosed(object sender, FormClosedEventArgs e)
         {
             _instance = null;
         }
@@ -748,8 +748,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Controls.Add(this.gbxCondition);
             this.Name = "F_RPT_040106";
             this.Text = "缺陷报表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_040104_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_040104_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_040106_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_040106_Load);
             this.tsrOperate.ResumeLayout(false);
             this.tsrOperate.PerformLayout();
             this.gbxCondition.ResumeLayout(false);

@@ -47,7 +47,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             }
         }
 
-        private void F_RPT_030103_1_Load(object sender, EventArgs e)
+        private void F_RPT_040107_Load(object sender, EventArgs e)
         {
             try
             {
@@ -79,7 +79,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             dgvRptProcedure.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
         }
 
-        private void F_RPT_030103_1_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_040107_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clearing the field lets the next Instance call build a fresh form.
             _instance = null;

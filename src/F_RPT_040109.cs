@@ -44,7 +44,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             g2DataTable.Rows.Add("成品率(%)");
             g3DataTable.Rows.Add("缺陷率(%)");
         }
-        void F_RPT_040104_Load(object sender, EventArgs e)
+        void F_RPT_040109_Load(object sender, EventArgs e)
         {
             try
             {
@@ -100,7 +100,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// 窗口关闭时执行
         /// </summary>
-        private void F_RPT_040104_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_040109_FormClosed(object sender, FormClosedEventArgs e)
         {
             //置空
             _instance = null;
@@ -186,10 +186,10 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 }
                 #endregion
                 DataGridViewColumn widthColumn;
-                List<string> conNames = new List<string>();
+                List<string> mergeGroups = new List<string>();
                 foreach (DataRow item in dataSource.Tables["DT"].Rows)
                 {
-                    List<int> names = new List<int>();
+                    List<int> columnIndexes = new List<int>();
                     // Keys are built by concatenation. With defecttypeid 3, workergroupid 5 and
                     // defectfineid 7, a grouped yield column is bound to "T3W5F7" and named
                     // "a2T3W5F7". An ungrouped one is bound to "T3WF7" and named "a2T3WF7", and
@@ -233,7 +233,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                             dgvFR.Columns.Add(widthColumn);
                             // Index is only valid after Add. These indexes become this type's
                             // merge group.
-                            names.Add(widthColumn.Index);
+                            columnIndexes.Add(widthColumn.Index);
                         }
                         #endregion
                     }
@@ -264,7 +264,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                                 widthColumn.ReadOnly = true;
                                 widthColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
                                 dgvFR.Columns.Add(widthColumn);
-                                names.Add(widthColumn.Index);
+                                columnIndexes.Add(widthColumn.Index);
                             }
                         }
                         #endregion
@@ -272,7 +272,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                     g2TV.Nodes.Add(treeNodetFR);
                     // There is one entry per defect type, holding comma-joined column indexes such
                     // as "1,2,3".
-                    conNames.Add(string.Join(",", names.ToArray()));
+                    mergeGroups.Add(string.Join(",", columnIndexes.ToArray()));
 
                     // DR1 is matched on the type key as text, e.g. 'T3'. A DBNull rate shows
                     // "(#DIV/0!)", and a type with no row shows "(0.00%)". The % in the format
@@ -362,7 +362,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
 
                 // Merging starts at the middle row. With 5 rows, hs is 2 and rows 2 to 4 are
                 // merged. With 0 rows, hs is 0 and the loop adds nothing. Every row shares the
-                // same conNames list.
+                // same mergeGroups list.
                 int hs = (dgvFR.RowCount - 1) / 2;
                 if (hs < 0)
                 {
@@ -370,7 +370,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
                 }
                 for (int i = hs; i < dgvFR.RowCount; i++)
                 {
-                    nr.Add(i, conNames);
+                    nr.Add(i, mergeGroups);
                 }
                 dgvFR.HorizontalMergeColumn = nr;
                 // This runs after binding so the new columns are sized to their data.

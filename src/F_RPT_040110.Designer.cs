@@ -707,8 +707,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Controls.Add(this.gbxCondition);
             this.Name = "F_RPT_040110";
             this.Text = "产成品逐日出窑数据分析表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_040104_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_040104_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_040110_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_040110_Load);
             this.tsrOperate.ResumeLayout(false);
             this.tsrOperate.PerformLayout();
             this.gbxCondition.ResumeLayout(false);

@@ -50,7 +50,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
 
         #region 初始化窗口
 
-        private void F_RPT_040104_Load(object sender, EventArgs e)
+        private void F_RPT_040110_Load(object sender, EventArgs e)
         {
             try
             {
@@ -85,7 +85,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
 
         #endregion
 
-        private void F_RPT_040104_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_040110_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clearing the reference makes the next Instance call build a fresh form.
             _instance = null;

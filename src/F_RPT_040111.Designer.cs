@@ -441,8 +441,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule {
             this.Controls.Add(this.gbxCondition);
             this.Name = "F_RPT_040111";
             this.Text = "模具注浆分析表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_040104_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_040104_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_040111_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_040111_Load);
             tsrOperate.ResumeLayout(false);
             tsrOperate.PerformLayout();
             gbxCondition.ResumeLayout(false);

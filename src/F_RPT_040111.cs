@@ -65,7 +65,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void F_RPT_040104_Load(object sender, EventArgs e)
+        private void F_RPT_040111_Load(object sender, EventArgs e)
         {
             try
             {
@@ -104,7 +104,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void F_RPT_040104_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_040111_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clears the shared instance so the next Instance access creates a new form.
             _instance = null;

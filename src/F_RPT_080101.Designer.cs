@@ -605,8 +605,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Name = "F_RPT_080101";
             this.RightToLeftLayout = true;
             this.Text = "历史模具明细表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_010201_1_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_010201_1_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_080101_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_080101_Load);
             this.tsrOperate.ResumeLayout(false);
             this.tsrOperate.PerformLayout();
             this.gbxCondition.ResumeLayout(false);

@@ -60,7 +60,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         ///   【User】 Load
         /// </summary>
-        private void F_RPT_010201_1_Load(object sender, EventArgs e)
+        private void F_RPT_080101_Load(object sender, EventArgs e)
         {
             try
             {
@@ -135,7 +135,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         ///   【User】 FormClosed
         /// </summary>
-        private void F_RPT_010201_1_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_080101_FormClosed(object sender, FormClosedEventArgs e)
         {
             //由于原__instance对象已经被释放，现在给它重新赋值
             _instance = null;

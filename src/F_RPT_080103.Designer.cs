@@ -579,8 +579,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Name = "F_RPT_080103";
             this.RightToLeftLayout = true;
             this.Text = "烧成前工序产量明细表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_010201_1_FormClosed);
-            this.Load += new System.EventHandler(this.F_RPT_010201_1_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_080103_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_080103_Load);
             this.tsrOperate.ResumeLayout(false);
             this.tsrOperate.PerformLayout();
             this.gbxCondition.ResumeLayout(false);

@@ -54,7 +54,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         #endregion
 
         #region 窗体基础操作事件
-        private void F_RPT_010201_1_Load(object sender, EventArgs e)
+        private void F_RPT_080103_Load(object sender, EventArgs e)
         {
             try
             {
@@ -80,7 +80,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
 
 
 
-        private void F_RPT_010201_1_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_080103_FormClosed(object sender, FormClosedEventArgs e)
         {
             // This clears the single instance so the next call to Instance builds a fresh form.
             _instance = null;

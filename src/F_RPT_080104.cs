@@ -47,7 +47,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// 主界面加载
         /// </summary>
-        private void F_RPT_010201_1_Load(object sender, EventArgs e)
+        private void F_RPT_080104_Load(object sender, EventArgs e)
         {
             try
             {
@@ -72,7 +72,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// 窗口关闭时，清空本窗口的实例
         /// </summary>
-        private void F_RPT_010201_1_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_080104_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clearing the instance lets the next Instance call build a fresh form.
             _instance = null;

@@ -691,8 +691,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "F_RPT_080105";
             this.Text = "工序产量明细表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_PM_0401_FormClosed);
-            this.Load += new System.EventHandler(this.F_PM_0401_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_080105_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_080105_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvProduction)).EndInit();
             this.gbxCondition.ResumeLayout(false);
             this.gbxCondition.PerformLayout();

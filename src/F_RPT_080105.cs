@@ -67,7 +67,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// 页面加载处理
         /// </summary>
-        private void F_PM_0401_Load(object sender, EventArgs e)
+        private void F_RPT_080105_Load(object sender, EventArgs e)
         {
             try
             {
@@ -97,7 +97,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// <summary>
         /// 关闭时将自己设为空
         /// </summary>
-        private void F_PM_0401_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_080105_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clearing the static reference makes the next Instance call build a fresh form.
             _instance = null;

@@ -421,7 +421,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Controls.Add(this.tsrOperate);
             this.Name = "F_RPT_080106";
             this.Text = "F_RPT_080106";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_PM_1701_FormClosed);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_080106_FormClosed);
             this.Load += new System.EventHandler(this.F_RPT_080106_Load);
             this.tsrOperate.ResumeLayout(false);
             this.tsrOperate.PerformLayout();

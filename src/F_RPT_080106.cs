@@ -139,7 +139,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void F_PM_1701_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_080106_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clearing the shared instance makes the next Instance call build a new form, because
             // a closed form cannot be shown again.

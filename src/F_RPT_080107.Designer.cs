@@ -1342,8 +1342,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Controls.Add(this.gbSelect);
             this.Name = "F_RPT_080107";
             this.Text = "半检登记明细表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_PM_2201_FormClosed);
-            this.Load += new System.EventHandler(this.F_PM_2201_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_080107_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_080107_Load);
             this.gbSelect.ResumeLayout(false);
             this.gbSelect.PerformLayout();
             this.tsrOperate.ResumeLayout(false);

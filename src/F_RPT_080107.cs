@@ -183,7 +183,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Close();
         }
 
-        private void F_PM_2201_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_080107_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clearing the cached instance makes Instance build a fresh form once this one has
             // closed, instead of handing out a closed form.
@@ -196,7 +196,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         }
         #endregion
 
-        private void F_PM_2201_Load(object sender, EventArgs e)
+        private void F_RPT_080107_Load(object sender, EventArgs e)
         {
             try
             {

@@ -1162,8 +1162,8 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
             this.Margin = new System.Windows.Forms.Padding(4);
             this.Name = "F_RPT_080108";
             this.Text = "半检返修登记明细表";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_PM_2201_FormClosed);
-            this.Load += new System.EventHandler(this.F_PM_2201_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.F_RPT_080108_FormClosed);
+            this.Load += new System.EventHandler(this.F_RPT_080108_Load);
             this.gbSelect.ResumeLayout(false);
             this.gbSelect.PerformLayout();
             this.tsrOperate.ResumeLayout(false);

@@ -226,7 +226,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void F_PM_2201_FormClosed(object sender, FormClosedEventArgs e)
+        private void F_RPT_080108_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clearing the field makes Instance build a new form after this one is closed, instead
             // of returning the closed one.
@@ -249,7 +249,7 @@ namespace Brisalin.LANLEVO.PRD.Client.ReportModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void F_PM_2201_Load(object sender, EventArgs e)
+        private void F_RPT_080108_Load(object sender, EventArgs e)
         {
             try
             {
